@@ -1,0 +1,204 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace 閉塞トリマーG
+{
+	[DesignerGenerated()]
+	public partial class fmTile : System.Windows.Forms.Form
+	{
+		public fmTile()
+		{
+			InitializeComponent();
+		}
+
+		//フォームクローズのイベント（Xボタンを押したとき）
+		private void fmTile_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		{
+			this.Visible = false;
+			e.Cancel = true;
+		}
+
+		private void chkTSizeChange_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (chkTSizeChange.Checked) {
+				chkTHiritu.Enabled = true;
+				NumTReSizeX.Enabled = true;
+				numTReSizeY.Enabled = true;
+			} else {
+				chkTHiritu.Enabled = false;
+				NumTReSizeX.Enabled = false;
+				numTReSizeY.Enabled = false;
+			}
+		}
+
+		private void numTYoko_ValueChanged(object sender, System.EventArgs e)
+		{
+			DrawInfo();
+		}
+
+		//画面上の情報表示
+		private void DrawInfo()
+		{
+			int tate = 0;
+			lbTPic.Text = "件数：" + Conversions.ToString(this.listTile.Items.Count) + "件";
+			if (this.listTile.Items.Count % this.numTYoko.Value == (decimal)0) {
+				lbTTate.Text = "縦の数：" + Conversions.ToString(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value));
+				tate = Convert.ToInt32(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value));
+			} else {
+				lbTTate.Text = "縦の数：" + Conversions.ToString(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value) + (decimal)1);
+				tate = Convert.ToInt32(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value) + (decimal)1);
+			}
+
+			if (chkTSizeChange.Checked) {
+				lbTSize.Text = "完成後のサイズ：" + Conversions.ToString(Conversion.Int(this.NumTReSizeX.Value * this.numTYoko.Value)) + "," + Conversions.ToString(Conversion.Int(this.numTReSizeY.Value * tate));
+			} else {
+				lbTSize.Text = "完成後のサイズ：" + Conversions.ToString(Conversion.Int(this.numTPicSizeX.Value * this.numTYoko.Value)) + "," + Conversions.ToString(Conversion.Int(this.numTPicSizeY.Value * tate));
+			}
+
+		}
+
+		private void Button2_Click(object sender, System.EventArgs e)
+		{
+			if (fmFile.DefInstance.listFile.Items.Count == 0)
+				return;
+			if (ReferenceEquals(sender, btnTAddAll)) {
+				//すべて登録
+				foreach (object a in fmFile.DefInstance.listFile.Items) {
+					this.listTile.Items.Add(RuntimeHelpers.GetObjectValue(a));
+				}
+				foreach (object b in fmFile.DefInstance.listFileSub.Items) {
+					this.listTileSub.Items.Add(RuntimeHelpers.GetObjectValue(b));
+				}
+			} else if (ReferenceEquals(sender, this.btnTAddSel)) {
+				//選択を追加
+				if (fmFile.DefInstance.listFile.SelectedIndex < 0)
+					return;
+				this.listTile.Items.Add(RuntimeHelpers.GetObjectValue(fmFile.DefInstance.listFile.SelectedItem));
+				this.listTileSub.Items.Add(RuntimeHelpers.GetObjectValue(fmFile.DefInstance.listFileSub.Items[fmFile.DefInstance.listFile.SelectedIndex]));
+			} else if (ReferenceEquals(sender, btnTCls)) {
+				//クリア
+				this.listTile.Items.Clear();
+				this.listTileSub.Items.Clear();
+			} else if (ReferenceEquals(sender, btnTDell)) {
+				//登録削除
+				if (this.listTile.SelectedIndex < 0)
+					return;
+				int index = this.listTile.SelectedIndex;
+
+
+				this.listTileSub.Items.RemoveAt(this.listTile.SelectedIndex);
+				this.listTile.Items.RemoveAt(this.listTile.SelectedIndex);
+				if (index == this.listTile.Items.Count)
+					return;
+				this.listTile.SetSelected(index, true);
+			} else if (ReferenceEquals(sender, btnTMoveU)) {
+				//上に動かす
+				if (this.listTile.SelectedIndex <= 0)
+					return;
+				int index = this.listTile.SelectedIndex;
+				this.listTileSub.Items.Insert(checked(index - 1), RuntimeHelpers.GetObjectValue(this.listTileSub.Items[index]));
+				this.listTile.Items.Insert(checked(index - 1), RuntimeHelpers.GetObjectValue(this.listTile.SelectedItem));
+				this.listTile.Items.RemoveAt(checked(index + 1));
+				this.listTileSub.Items.RemoveAt(checked(index + 1));
+				this.listTile.SelectedIndex = checked(index - 1);
+
+			} else if (ReferenceEquals(sender, btnTMoveD)) {
+				//下に動かす
+				if (this.listTile.SelectedIndex < 0 | this.listTile.SelectedIndex > checked(this.listTile.Items.Count - 2))
+					return;
+				int index = this.listTile.SelectedIndex;
+				this.listTileSub.Items.Insert(checked(index + 2), RuntimeHelpers.GetObjectValue(this.listTileSub.Items[index]));
+				this.listTile.Items.Insert(checked(index + 2), RuntimeHelpers.GetObjectValue(this.listTile.SelectedItem));
+				this.listTile.Items.RemoveAt(index);
+				this.listTileSub.Items.RemoveAt(index);
+				this.listTile.SelectedIndex = checked(index + 1);
+			}
+			DrawInfo();
+		}
+
+		//リストボックス上でアイテムを選択したとき
+		private void listTile_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (this.listTile.SelectedIndex < 0)
+				return;
+			string sFile = "";
+			sFile = Conversions.ToString(this.listTileSub.Items[this.listTile.SelectedIndex]);
+			PictureBox1.Image = Image.FromFile(sFile);
+			this.numTPicSizeX.Value = fmMain.DefInstance.tr.Image.Width;
+			this.numTPicSizeY.Value = fmMain.DefInstance.tr.Image.Height;
+			if (chkTSizeChange.Checked) {
+
+			} else {
+				this.NumTReSizeX.Value = fmMain.DefInstance.tr.Image.Width;
+				this.numTReSizeY.Value = fmMain.DefInstance.tr.Image.Height;
+			}
+			DrawInfo();
+		}
+
+		//連結開始
+		private void Button1_Click(object sender, System.EventArgs e)
+		{
+			OpenFolder op = new OpenFolder();
+			op.SavePath = fmMain.DefInstance.SavePath;
+			//ブラウザを表示する
+			if (!op.SetSaveFolder()) {
+				return;
+			}
+			string strTime = "";
+			var strNow = System.DateTime.Now;
+			TimeSpan d = strNow.TimeOfDay;
+			object nA;
+			object nB;
+			nA = d.ToString();
+			nB = RuntimeHelpers.GetObjectValue(nA);
+
+			nB = Conversions.ToString(nB);
+			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), "/", "");
+			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), ":", "");
+			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), ".", "");
+
+			try {
+				System.IO.Directory.CreateDirectory(op.SavePath + "\\Newbmp" + nB);
+				strTime = op.SavePath + "\\Newbmp" + nB;
+
+
+				bmpOutput bmp;
+				string sPath = op.SavePath + "\\Newbmp" + nB;
+
+				if (this.listTile.Items.Count == 0)
+					return;
+
+				bmp = new bmpOutput();
+				if (chkTSizeChange.Checked) {
+					bmp.DrawBMP(Convert.ToInt32(numTYoko.Value), Convert.ToInt32(NumTReSizeX.Value), Convert.ToInt32(numTReSizeY.Value), listTileSub, sPath);
+				} else {
+					bmp.DrawBMP(Convert.ToInt32(numTYoko.Value), Convert.ToInt32(numTPicSizeX.Value), Convert.ToInt32(numTPicSizeY.Value), listTileSub, sPath);
+				}
+				MessageBox.Show("連結完了しました！");
+			} catch (Exception ex) {
+				ProjectData.SetProjectError(ex);
+				Exception err = ex;
+				MessageBox.Show(err.ToString());
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		//リサイズを変更した時
+		private void NumTReSizeX_ValueChanged(object sender, System.EventArgs e)
+		{
+			float iHiritu = Convert.ToSingle(this.numTPicSizeX.Value / this.numTPicSizeY.Value);
+			if (chkTHiritu.Checked) {
+				if (ReferenceEquals(sender, this.NumTReSizeX)) {
+					this.numTReSizeY.Value = (decimal)((float)(Convert.ToSingle(this.NumTReSizeX.Value) / iHiritu));
+				} else if (ReferenceEquals(sender, this.numTReSizeY)) {
+					this.NumTReSizeX.Value = (decimal)(Convert.ToSingle(this.numTReSizeY.Value) * iHiritu);
+				}
+			}
+			DrawInfo();
+		}
+	}
+}

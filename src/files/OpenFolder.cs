@@ -1,0 +1,160 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Text;
+using System.IO;
+using System.Collections.Generic;
+using System.ComponentModel;
+namespace 閉塞トリマーG
+{
+	public class OpenFolder
+	{
+		private string crntDir;
+		private string mSavePath;
+		public OpenFolder()
+		{
+			crntDir = My.MyProject.Computer.FileSystem.CurrentDirectory;
+			mSavePath = "";
+		}
+
+		public string SavePath
+		{
+			get
+			{
+				return mSavePath;
+			}
+			set
+			{
+				mSavePath = value;
+			}
+		}
+		public void OpenFoler(string Path, ListBox f, ListBox f2, DataGridView f3, Form f4)
+		{
+
+			string[] extArray = new string[] { "jpg", "jpeg", "bmp", "tiff", "png", "gif" };
+			FolderBrowserDialog dlg = new FolderBrowserDialog();
+			dlg.Description = "フォルダを指定してください。";
+			dlg.RootFolder = Environment.SpecialFolder.Desktop;
+			dlg.SelectedPath = Path;
+			dlg.ShowNewFolderButton = false;
+
+			if (dlg.ShowDialog(f4) == DialogResult.OK)
+			{
+				My.MyProject.Forms.fmFile.listFile.Items.Clear();
+				My.MyProject.Forms.fmFile.listFileSub.Items.Clear();
+				My.MyProject.Forms.fmFile.dgPic.Rows.Clear();
+				My.MyProject.Forms.fmMain.OpenPath = dlg.SelectedPath;
+				foreach (string ext in extArray)
+				{
+					if (My.MyProject.Forms.fmSet.chCkasou.Checked)
+					{
+						try
+						{
+							string[] fs = (Directory.GetFiles(dlg.SelectedPath, "*." + ext, System.IO.SearchOption.AllDirectories));
+							f.Items.AddRange(fs);
+
+						}
+						catch (Exception)
+						{
+						}
+
+					}
+					else
+					{
+						string[] fs = (Directory.GetFiles(dlg.SelectedPath, "*." + ext, System.IO.SearchOption.TopDirectoryOnly));
+						f.Items.AddRange(fs);
+					}
+				}
+
+				string fname;
+
+				foreach (object fs in f.Items)
+				{
+					fname = Convert.ToString(fs);
+					f3.Rows.Add(new Bitmap(fname));
+					fname = System.IO.Path.GetFileName(Convert.ToString(fs));
+					f2.Items.Add(fname);
+				}
+			}
+
+			dlg.Dispose();
+		}
+
+
+
+		public void FirstOpen(string Path, ListBox f, ListBox f2, DataGridView f3, Form f4)
+		{
+			string[] extArray = new string[] { "jpg", "jpeg", "bmp", "tiff", "png", "gif" };
+			string[] fs;
+			string fname, fname2;
+			foreach (string ext in extArray)
+			{
+				fs = (Directory.GetFiles(Path, "*." + ext, System.IO.SearchOption.TopDirectoryOnly));
+				f.Items.AddRange(fs);
+			}
+
+			foreach (object fs1 in f.Items)
+			{
+				fname = Convert.ToString(fs1);
+
+				if (My.MyProject.Forms.fmSet.chCThumb.Checked)
+				{
+					f3.Rows.Add(new Bitmap(fname));
+				}
+
+				fname2 = System.IO.Path.GetFileName(Convert.ToString(fs1));
+				f2.Items.Add(fname2);
+
+			}
+		}
+
+		public bool SetSaveFolder()
+		{
+			FolderBrowserDialog dlg = new FolderBrowserDialog();
+			dlg.Description = "フォルダを指定してください。";
+			dlg.RootFolder = Environment.SpecialFolder.Desktop;
+
+
+			if (Directory.Exists(this.SavePath + "\\"))
+			{
+				dlg.SelectedPath = this.SavePath;
+				if (this.SavePath == "")
+				{
+					dlg.SelectedPath = crntDir + "\\trim_picture\\";
+				}
+			}
+			else
+			{
+				dlg.SelectedPath = crntDir + "\\trim_picture\\";
+			}
+
+
+			dlg.ShowNewFolderButton = true;
+
+
+			bool functionReturnValue;
+			if (dlg.ShowDialog(My.MyProject.Forms.fmMain) == DialogResult.OK)
+			{
+				this.SavePath = dlg.SelectedPath;
+
+				functionReturnValue = true;
+			}
+			else
+			{
+				functionReturnValue = false;
+			}
+
+			dlg.Dispose();
+			return functionReturnValue;
+
+		}
+
+
+		public void SetOpenFolder()
+		{
+		}
+
+	}
+
+}
