@@ -1522,6 +1522,8 @@ namespace 閉塞トリマーG
 			My.MyProject.Forms.fmFile.dgPic.RowTemplate.Height = 100;
 			My.MyProject.Forms.fmFile.dgPic.RowsDefaultCellStyle.BackColor = Color.White;
 			My.MyProject.Forms.fmFile.dgPic.ColumnHeadersVisible = false;
+			My.MyProject.Forms.fmFile.listFile.SelectedIndexChanged += listFile_SelectedIndexChanged;
+			My.MyProject.Forms.fmFile.dgPic.CellContentClick += dgPic_CellContentClick;
 
 
             //設定情報の確認
@@ -1546,19 +1548,19 @@ namespace 閉塞トリマーG
 
 			tr.Picture = picMain;
             //起動画像の設定　起動時のメッセージ
-			tr.Image = Image.FromFile(crntDir + @"\ttl.jpg");
+			tr.Image = Image.FromFile(crntDir + Path.DirectorySeparatorChar + "ttl.jpg");
 
 			//画像フォルダが存在するか
 			if (Directory.Exists(OpenPath))
 			{
 				OpenFolder fol = new OpenFolder();
-				fol.FirstOpen(OpenPath + @"\", My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
+				fol.FirstOpen(OpenPath + Path.DirectorySeparatorChar, My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
 			}
 			else
 			{
 				//起動中のフォルダにsampleフォルダがあるか
 				OpenFolder fol = new OpenFolder();
-				fol.FirstOpen(crntDir + @"\sample\", My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
+				fol.FirstOpen(crntDir + Path.DirectorySeparatorChar + "sample" + Path.DirectorySeparatorChar, My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
 			}
 
 			ScInfo.CntPic = My.MyProject.Forms.fmFile.listFileSub.Items.Count;
@@ -1567,32 +1569,32 @@ namespace 閉塞トリマーG
 			ScInfo.ScreenIndexInfo();
 			picMain.ContextMenuStrip = ContextMenuStrip1;
 
-			My.MyProject.Forms.fmFile.MdiParent = this;
+			My.MyProject.Forms.fmFile.TopLevel = false;
 			spcLeft.Panel2.Controls.Add(My.MyProject.Forms.fmFile);
 			My.MyProject.Forms.fmFile.Show();
-			My.MyProject.Forms.fmTrim.MdiParent = this;
+			My.MyProject.Forms.fmTrim.TopLevel = false;
 			spcLeft.Panel2.Controls.Add(My.MyProject.Forms.fmTrim);
 			My.MyProject.Forms.fmTrim.Left = spcLeft.Panel2.Width - My.MyProject.Forms.fmTrim.Width;
 			My.MyProject.Forms.fmTrim.numUDW.Value = tr.Image.Width;
 			My.MyProject.Forms.fmTrim.numUDH.Value = tr.Image.Height;
 			My.MyProject.Forms.fmTrim.Show();
-			My.MyProject.Forms.fmOp.MdiParent = this;
+			My.MyProject.Forms.fmOp.TopLevel = false;
 			spcLeft.Panel2.Controls.Add(My.MyProject.Forms.fmOp);
 			My.MyProject.Forms.fmOp.Left = 0;
 			My.MyProject.Forms.fmOp.Top = spcLeft.Height - My.MyProject.Forms.fmOp.Height;
 			My.MyProject.Forms.fmOp.Show();
-			My.MyProject.Forms.fmSet.MdiParent = this;
+			My.MyProject.Forms.fmSet.TopLevel = false;
 			spcLeft.Panel2.Controls.Add(My.MyProject.Forms.fmSet);
 			My.MyProject.Forms.fmSet.Left = 170;
 			My.MyProject.Forms.fmSet.Top = 0;
 			My.MyProject.Forms.fmSet.Visible = false;
 			My.MyProject.Forms.fmSet.Label2.Text = "品質：" + Conversions.ToString(My.MyProject.Forms.fmSet.trbJpeg.Value);
-			My.MyProject.Forms.fmPrint.MdiParent = this;
+			My.MyProject.Forms.fmPrint.TopLevel = false;
 			spcLeft.Panel2.Controls.Add(My.MyProject.Forms.fmPrint);
 			My.MyProject.Forms.fmPrint.Left = 170;
 			My.MyProject.Forms.fmPrint.Top = 50;
 			My.MyProject.Forms.fmSet.Visible = false;
-			My.MyProject.Forms.fmTile.MdiParent = this;
+			My.MyProject.Forms.fmTile.TopLevel = false;
 			spcLeft.Panel2.Controls.Add(My.MyProject.Forms.fmTile);
 			My.MyProject.Forms.fmTile.Visible = false;
 			My.MyProject.Forms.fmTile.Left = 170;
@@ -1936,8 +1938,8 @@ namespace 閉塞トリマーG
             //Newtrimフォルダを新規に作成
 			try
 			{
-				Directory.CreateDirectory(oFold.SavePath + "\\Newtrim" + ansS);
-				SavePath2 = oFold.SavePath + "\\Newtrim" + ansS;
+				Directory.CreateDirectory(oFold.SavePath + Path.DirectorySeparatorChar + "Newtrim" + ansS);
+				SavePath2 = oFold.SavePath + Path.DirectorySeparatorChar + "Newtrim" + ansS;
 			}
 			catch (Exception ex)
 			{

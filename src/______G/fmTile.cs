@@ -63,22 +63,22 @@ namespace 閉塞トリマーG
 
 		private void Button2_Click(object sender, System.EventArgs e)
 		{
-			if (fmFile.DefInstance.listFile.Items.Count == 0)
+			if (My.MyProject.Forms.fmFile.listFile.Items.Count == 0)
 				return;
 			if (ReferenceEquals(sender, btnTAddAll)) {
 				//すべて登録
-				foreach (object a in fmFile.DefInstance.listFile.Items) {
+				foreach (object a in My.MyProject.Forms.fmFile.listFile.Items) {
 					this.listTile.Items.Add(RuntimeHelpers.GetObjectValue(a));
 				}
-				foreach (object b in fmFile.DefInstance.listFileSub.Items) {
+				foreach (object b in My.MyProject.Forms.fmFile.listFileSub.Items) {
 					this.listTileSub.Items.Add(RuntimeHelpers.GetObjectValue(b));
 				}
 			} else if (ReferenceEquals(sender, this.btnTAddSel)) {
 				//選択を追加
-				if (fmFile.DefInstance.listFile.SelectedIndex < 0)
+				if (My.MyProject.Forms.fmFile.listFile.SelectedIndex < 0)
 					return;
-				this.listTile.Items.Add(RuntimeHelpers.GetObjectValue(fmFile.DefInstance.listFile.SelectedItem));
-				this.listTileSub.Items.Add(RuntimeHelpers.GetObjectValue(fmFile.DefInstance.listFileSub.Items[fmFile.DefInstance.listFile.SelectedIndex]));
+				this.listTile.Items.Add(RuntimeHelpers.GetObjectValue(My.MyProject.Forms.fmFile.listFile.SelectedItem));
+				this.listTileSub.Items.Add(RuntimeHelpers.GetObjectValue(My.MyProject.Forms.fmFile.listFileSub.Items[My.MyProject.Forms.fmFile.listFile.SelectedIndex]));
 			} else if (ReferenceEquals(sender, btnTCls)) {
 				//クリア
 				this.listTile.Items.Clear();
@@ -128,13 +128,13 @@ namespace 閉塞トリマーG
 			string sFile = "";
 			sFile = Conversions.ToString(this.listTileSub.Items[this.listTile.SelectedIndex]);
 			PictureBox1.Image = Image.FromFile(sFile);
-			this.numTPicSizeX.Value = fmMain.DefInstance.tr.Image.Width;
-			this.numTPicSizeY.Value = fmMain.DefInstance.tr.Image.Height;
+			this.numTPicSizeX.Value = My.MyProject.Forms.fmMain.tr.Image.Width;
+			this.numTPicSizeY.Value = My.MyProject.Forms.fmMain.tr.Image.Height;
 			if (chkTSizeChange.Checked) {
 
 			} else {
-				this.NumTReSizeX.Value = fmMain.DefInstance.tr.Image.Width;
-				this.numTReSizeY.Value = fmMain.DefInstance.tr.Image.Height;
+				this.NumTReSizeX.Value = My.MyProject.Forms.fmMain.tr.Image.Width;
+				this.numTReSizeY.Value = My.MyProject.Forms.fmMain.tr.Image.Height;
 			}
 			DrawInfo();
 		}
@@ -143,7 +143,7 @@ namespace 閉塞トリマーG
 		private void Button1_Click(object sender, System.EventArgs e)
 		{
 			OpenFolder op = new OpenFolder();
-			op.SavePath = fmMain.DefInstance.SavePath;
+			op.SavePath = My.MyProject.Forms.fmMain.SavePath;
 			//ブラウザを表示する
 			if (!op.SetSaveFolder()) {
 				return;
@@ -162,12 +162,12 @@ namespace 閉塞トリマーG
 			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), ".", "");
 
 			try {
-				System.IO.Directory.CreateDirectory(op.SavePath + "\\Newbmp" + nB);
-				strTime = op.SavePath + "\\Newbmp" + nB;
+				System.IO.Directory.CreateDirectory(op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB);
+				strTime = op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB;
 
 
 				bmpOutput bmp;
-				string sPath = op.SavePath + "\\Newbmp" + nB;
+				string sPath = op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB;
 
 				if (this.listTile.Items.Count == 0)
 					return;

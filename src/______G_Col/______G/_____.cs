@@ -673,24 +673,24 @@ namespace 閉塞トリマーG
 
             if (Operators.CompareString(strFormat, "bmp", false) == 0)
             {
-                e.Image.Save(WritePath + @"\" + FileName + ".bmp", ImageFormat.Bmp);
+                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".bmp", ImageFormat.Bmp);
             }
             else if (Operators.CompareString(strFormat, "jpg", false) == 0)
             {
-                SaveImage(WritePath + @"\" + FileName + ".jpg", My.MyProject.Forms.fmSet.trbJpeg.Value,
+                SaveImage(WritePath + Path.DirectorySeparatorChar + FileName + ".jpg", My.MyProject.Forms.fmSet.trbJpeg.Value,
                     (Bitmap)e.Image);
             }
             else if (Operators.CompareString(strFormat, "png", false) == 0)
             {
-                e.Image.Save(WritePath + @"\" + FileName + ".png", ImageFormat.Png);
+                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".png", ImageFormat.Png);
             }
             else if (Operators.CompareString(strFormat, "gif", false) == 0)
             {
-                e.Image.Save(WritePath + @"\" + FileName + ".gif", ImageFormat.Gif);
+                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".gif", ImageFormat.Gif);
             }
             else if (Operators.CompareString(strFormat, "tiff", false) == 0)
             {
-                e.Image.Save(WritePath + @"\" + FileName + ".tiff", ImageFormat.Tiff);
+                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".tiff", ImageFormat.Tiff);
             }
             g.Dispose();
         }
