@@ -1805,13 +1805,13 @@ namespace 閉塞トリマーG
 				if (Directory.Exists(OpenPath))
 				{
 					OpenFolder fol = new OpenFolder();
-					fol.OpenFoler(OpenPath + @"\", My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
+					fol.OpenFoler(OpenPath + Path.DirectorySeparatorChar, My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
 
 				}
 				else
 				{
 					OpenFolder fol = new OpenFolder();
-					fol.OpenFoler(crntDir + @"\", My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
+					fol.OpenFoler(crntDir + Path.DirectorySeparatorChar, My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
 				}
 				ScInfo.CntPic = My.MyProject.Forms.fmFile.listFileSub.Items.Count;
 

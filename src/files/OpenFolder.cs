@@ -121,12 +121,12 @@ namespace 閉塞トリマーG
 				dlg.SelectedPath = this.SavePath;
 				if (this.SavePath == "")
 				{
-					dlg.SelectedPath = crntDir + "\\trim_picture\\";
+					dlg.SelectedPath = crntDir + Path.DirectorySeparatorChar + "trim_picture" + Path.DirectorySeparatorChar;
 				}
 			}
 			else
 			{
-				dlg.SelectedPath = crntDir + "\\trim_picture\\";
+				dlg.SelectedPath = crntDir + Path.DirectorySeparatorChar + "trim_picture" + Path.DirectorySeparatorChar;
 			}
 
 

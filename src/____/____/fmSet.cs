@@ -140,13 +140,13 @@ namespace 閉塞トリマーG
                 if (Directory.Exists(My.MyProject.Forms.fmMain.OpenPath))
                 {
                     OpenFolder oF = new OpenFolder();
-                    oF.OpenFoler(My.MyProject.Forms.fmMain.OpenPath + @"\", My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
+                    oF.OpenFoler(My.MyProject.Forms.fmMain.OpenPath + Path.DirectorySeparatorChar, My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
                     txtCOpenPath.Text = My.MyProject.Forms.fmMain.OpenPath;
                 }
                 else
                 {
                     OpenFolder oF = new OpenFolder();
-                    oF.OpenFoler(crntDir + @"\", My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
+                    oF.OpenFoler(crntDir + Path.DirectorySeparatorChar, My.MyProject.Forms.fmFile.listFileSub, My.MyProject.Forms.fmFile.listFile, My.MyProject.Forms.fmFile.dgPic, this);
                     txtCOpenPath.Text = My.MyProject.Forms.fmMain.OpenPath;
                 }
             }
