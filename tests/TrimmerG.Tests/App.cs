@@ -103,6 +103,17 @@ namespace 閉塞トリマーG.Tests
 			};
 		}
 
+		/// <summary>Raises a control's event as Windows Forms does, through its protected On… method.</summary>
+		public static void Raise(object target, string onMethod, EventArgs e)
+		{
+			target.GetType().GetMethod(onMethod, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
+		}
+
+		public static void Mouse(Control target, string onMethod, MouseButtons button, int x, int y, int delta = 0)
+		{
+			Raise(target, onMethod, new MouseEventArgs(button, 1, x, y, delta));
+		}
+
 		public static T Find<T>(Control parent) where T : Control
 		{
 			foreach (Control c in parent.Controls)

@@ -1,14 +1,24 @@
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace 閉塞トリマーG.Tests
 {
 	public class StartTests
 	{
-		[Fact]
-		public void StartShowsTheToolWindowsTitleImageAndSamples()
+		/// <summary>Ends a running program with 終了 and Yes, as its user does.</summary>
+		internal static void End()
 		{
+			if (App.Main == null || App.Main.IsDisposed) return;
+			Assert.Equal(new[] { "終了してもよろしいですか?" }, App.Do(() => App.Main.tlEnd.PerformClick(), App.Yes));
+			App.WaitForEnd();
+		}
+
+		[Fact]
+		public void StartShowsTheToolWindowsTitleImageAndSamplesAndEndAsksFirst()
+		{
+			End();
 			App.Start();
 			App.Do(() =>
 			{
@@ -18,8 +28,14 @@ namespace 閉塞トリマーG.Tests
 				Assert.True(My.MyProject.Forms.fmTrim.Visible);
 				Assert.True(My.MyProject.Forms.fmOp.Visible);
 				Assert.Equal(new Size(400, 300), main.tr.Image.Size);
-				Assert.Contains("sample.jpg", My.MyProject.Forms.fmFile.listFile.Items.Cast<object>().Select(o => o.ToString()));
+				Assert.Equal(new[] { "sample.jpg" }, FileTests.Names());
 			});
+
+			// No keeps the program open
+			Assert.Equal(new[] { "終了してもよろしいですか?" }, App.Do(() => App.Main.tlEnd.PerformClick(), App.No));
+			Assert.True(App.Main.Visible);
+			End();
+			Assert.True(App.Main.IsDisposed);
 		}
 	}
 }
