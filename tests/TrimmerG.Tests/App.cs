@@ -3,16 +3,31 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Xunit.Abstractions;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("閉塞トリマーG.Tests.StartFirstEndLast", "TrimmerG.Tests")]
 
 namespace 閉塞トリマーG.Tests
 {
+	/// <summary>
+	/// The program starts once and ends once in a test run (Mono's Windows Forms can't start it again in
+	/// the same process): StartTests run first, EndTests last.
+	/// </summary>
+	public class StartFirstEndLast : ITestCollectionOrderer
+	{
+		public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+		{
+			return testCollections.OrderBy(c => c.DisplayName.Contains("StartTests") ? 0 : c.DisplayName.Contains("EndTests") ? 2 : 1);
+		}
+	}
+
 	/// <summary>
 	/// Starts the program as its user does (My.MyApplication.Main on an STA thread), runs test steps on
 	/// its UI thread and answers the modal dialogs those steps open, in order.
@@ -26,17 +41,18 @@ namespace 閉塞トリマーG.Tests
 
 		public static void Start()
 		{
-			if (thread != null && thread.IsAlive) return;
+			if (thread != null) return;
 			thread = new Thread(() =>
 			{
 				Application.ThreadException += (s, e) => errors.Add(e.Exception);
-				My.MyApplication.Main(new string[0]);
+				try { My.MyApplication.Main(new string[0]); }
+				catch (Exception ex) { errors.Add(ex); }
 			});
 			thread.SetApartmentState(ApartmentState.STA);
 			thread.IsBackground = true;
 			thread.Start();
 			DateTime limit = DateTime.Now.AddSeconds(60);
-			while (Main == null || Main.IsDisposed || !Main.IsHandleCreated || !Main.Visible)
+			while (Main == null || !Main.IsHandleCreated || !Main.Visible)
 			{
 				Assert.True(DateTime.Now < limit, "the main window did not open");
 				Thread.Sleep(100);
@@ -48,6 +64,7 @@ namespace 閉塞トリマーG.Tests
 		public static void WaitForEnd()
 		{
 			Assert.True(thread.Join(30000), "the program did not end");
+			if (errors.Count > 0) { Exception e = errors[0]; errors.Clear(); ExceptionDispatchInfo.Capture(e).Throw(); }
 		}
 
 		/// <summary>Runs act on the UI thread; each modal dialog it opens gets the next answer. Returns the message box texts.</summary>

@@ -1,24 +1,25 @@
 using System.Drawing;
-using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace 閉塞トリマーG.Tests
 {
 	public class StartTests
 	{
-		/// <summary>Ends a running program with 終了 and Yes, as its user does.</summary>
-		internal static void End()
-		{
-			if (App.Main == null || App.Main.IsDisposed) return;
-			Assert.Equal(new[] { "終了してもよろしいですか?" }, App.Do(() => App.Main.tlEnd.PerformClick(), App.Yes));
-			App.WaitForEnd();
-		}
-
 		[Fact]
-		public void StartShowsTheToolWindowsTitleImageAndSamplesAndEndAsksFirst()
+		public void StartRestoresTheSavedSettingsAndShowsToolWindowsTitleImageAndSamples()
 		{
-			End();
+			// what an earlier session kept with 保存
+			My.MySettings saved = My.MySettings.Default;
+			saved.Openfld = "";
+			saved.ColorWaku = Color.Blue;
+			saved.ColorBack1 = Color.Yellow;
+			saved.Format = "png";
+			saved.Mode = "Bicubic";
+			saved.Search = true;
+			saved.JpgConv = 55;
+			saved.ModeChange = true;
+			saved.Save();
+
 			App.Start();
 			App.Do(() =>
 			{
@@ -29,13 +30,16 @@ namespace 閉塞トリマーG.Tests
 				Assert.True(My.MyProject.Forms.fmOp.Visible);
 				Assert.Equal(new Size(400, 300), main.tr.Image.Size);
 				Assert.Equal(new[] { "sample.jpg" }, FileTests.Names());
-			});
 
-			// No keeps the program open
-			Assert.Equal(new[] { "終了してもよろしいですか?" }, App.Do(() => App.Main.tlEnd.PerformClick(), App.No));
-			Assert.True(App.Main.Visible);
-			End();
-			Assert.True(App.Main.IsDisposed);
+				Assert.Equal(Color.Blue, main.btnColor.BackColor);
+				Assert.Equal(Color.Yellow, main.picMain.BackColor);
+				Assert.Equal("png", My.MyProject.Forms.fmOp.cmbFormat.SelectedItem);
+				Assert.Equal("Bicubic", My.MyProject.Forms.fmOp.cmbMode.SelectedItem);
+				Assert.True(My.MyProject.Forms.fmSet.chCkasou.Checked);
+				Assert.True(My.MyProject.Forms.fmSet.chCModeChange.Checked);
+				Assert.Equal(55, My.MyProject.Forms.fmSet.trbJpeg.Value);
+				Assert.Equal("品質：55", My.MyProject.Forms.fmSet.Label2.Text);
+			});
 		}
 	}
 }
