@@ -288,12 +288,14 @@ namespace 閉塞トリマーG
             {
                 this.mTrimLeft = tXE;
                 this.mTrimWidth = Math.Abs(this.mTrimWidth);
+                My.MyProject.Forms.fmTrim.numUDSLeft.Value = tXE;
             }
 
             if ((mTrimHeight < 0))
             {
                 this.mTrimTop = tYE;
                 this.mTrimHeight = Math.Abs(this.mTrimHeight);
+                My.MyProject.Forms.fmTrim.numUDSTop.Value = tYE;
             }
 
             My.MyProject.Forms.fmTrim.numUDW.Value = Convert.ToDecimal(this.mTrimWidth);
@@ -430,12 +432,14 @@ namespace 閉塞トリマーG
                 {
                     this.mTrimLeft = tXE;
                     this.mTrimWidth = Math.Abs(this.mTrimWidth);
+                    My.MyProject.Forms.fmTrim.numUDSLeft.Value = tXE;
                 }
 
                 if ((mTrimHeight < 0))
                 {
                     this.mTrimTop = tYE;
                     this.mTrimHeight = Math.Abs(this.mTrimHeight);
+                    My.MyProject.Forms.fmTrim.numUDSTop.Value = tYE;
                 }
 
                 My.MyProject.Forms.fmTrim.numUDW.Value = Convert.ToDecimal(this.mTrimWidth);
