@@ -1494,6 +1494,9 @@ namespace 閉塞トリマーG
 			crntDir = My.MyProject.Computer.FileSystem.CurrentDirectory;
 
 			InitializeComponent();
+			tlZoom1.MouseHover += btnMfld_MouseHover;
+			tlZoom2.MouseHover += btnMfld_MouseHover;
+			tlPrint.MouseHover += btnMfld_MouseHover;
 		}
 		#region イベント 
 		private void fmMain_FormClosing(object sender, FormClosingEventArgs e)

@@ -68,6 +68,7 @@ namespace 閉塞トリマーG.Tests
 			App.Do(() =>
 			{
 				fmMain main = My.MyProject.Forms.fmMain;
+				App.Mouse(main.picMain, "OnMouseMove", MouseButtons.None, o.X + 30, o.Y + 40);
 				App.Mouse(main.picMain, "OnMouseDown", MouseButtons.Right, o.X + 30, o.Y + 40);
 				main.cntxSetSt.PerformClick();
 				App.Mouse(main.picMain, "OnMouseDown", MouseButtons.Right, o.X + 80, o.Y + 90);
