@@ -623,7 +623,8 @@ namespace 閉塞トリマーG
             Graphics g = Graphics.FromImage(bmp);
             SolidBrush sb = new SolidBrush(My.MyProject.Forms.fmSet.btnPColor.BackColor);
             g.FillRectangle(sb, g.VisibleClipBounds);
-            bmp.SetResolution(cDpix, cDpiy);
+            //Mono（libgdiplus）は解像度のないJPEG・BMPを0dpiと返す
+            if (cDpix > 0 && cDpiy > 0) bmp.SetResolution(cDpix, cDpiy);
 
             if (Operators.ConditionalCompareObjectEqual(My.MyProject.Forms.fmOp.cmbMode.SelectedItem, "Default", false))
             {
