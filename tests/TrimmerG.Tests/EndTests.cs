@@ -1,4 +1,6 @@
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace 閉塞トリマーG.Tests
@@ -27,6 +29,10 @@ namespace 閉塞トリマーG.Tests
 			Assert.Equal(new[] { "終了してもよろしいですか?" }, App.Do(() => App.Main.tlEnd.PerformClick(), App.Yes));
 			App.WaitForEnd();
 			Assert.Equal(frame, new My.MySettings().ColorWaku);
+
+			// a setting never changed is kept with its value too, not left empty
+			string config = StartTests.SettingsFiles().Single();
+			Assert.Matches("name=\"Thumb\"[^>]*>\\s*<value>False</value>", File.ReadAllText(config));
 		}
 	}
 }

@@ -1,14 +1,25 @@
+using System;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace 閉塞トリマーG.Tests
 {
 	public class StartTests
 	{
+		/// <summary>The user.config files the settings of the program are kept in, under this test run.</summary>
+		internal static string[] SettingsFiles()
+		{
+			return Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories)
+				.Where(f => File.ReadAllText(f).Contains("閉塞トリマーG.My.MySettings")).ToArray();
+		}
+
 		[Fact]
 		public void StartRestoresTheSavedSettingsAndShowsToolWindowsTitleImageAndSamples()
 		{
-			// what an earlier session kept with 保存
+			// what an earlier session kept with 保存, on a machine that had none
+			foreach (string file in SettingsFiles()) File.Delete(file);
 			My.MySettings saved = My.MySettings.Default;
 			saved.Openfld = "";
 			saved.ColorWaku = Color.Blue;
