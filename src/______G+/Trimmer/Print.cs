@@ -120,6 +120,8 @@ namespace 閉塞トリマーG
 
         void pd_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            //Mono の印刷（プレビューを除く）は文字の位置を1/72インチ単位で扱うため、1/100インチ単位に直す
+            float txt = Type.GetType("Mono.Runtime") != null && !((PrintDocument)sender).PrintController.IsPreview ? 0.72f : 1f;
             float pPageR;
             float pPageL;
             float pPageT;
@@ -192,7 +194,7 @@ namespace 閉塞トリマーG
                 {
                     SrcArea = new Rectangle(0, 0, mImg.Width, mImg.Height);
                     destArea = new Rectangle((int)Math.Round((double)(pX + pPageL)), (int)Math.Round((double)(pY + pPageB)), SrcArea.Width, SrcArea.Height);
-                    e.Graphics.DrawImage(Img, destArea, SrcArea, GraphicsUnit.Pixel);
+                    e.Graphics.DrawImage(Img, destArea); //SrcArea は画像全体（Mono の印刷は元画像範囲つきの描画を1/72インチ単位で扱う）
                 }
                 //それ以外
                 else
@@ -253,7 +255,7 @@ namespace 閉塞トリマーG
                     SrcArea = new Rectangle(0, 0, mImg.Width, mImg.Height);
 
                     destArea = new Rectangle((int)Math.Round((double)(pX2 + pX + pPageL)), (int)Math.Round((double)(pY2 + pY + pPageB)), (int)Math.Round((double)pW), (int)Math.Round((double)pH));
-                    e.Graphics.DrawImage(Img, destArea, SrcArea, GraphicsUnit.Pixel);
+                    e.Graphics.DrawImage(Img, destArea); //SrcArea は画像全体（Mono の印刷は元画像範囲つきの描画を1/72インチ単位で扱う）
 
                     if (My.MyProject.Forms.fmPrint.chkWaku.Checked == true)
                     {
@@ -264,10 +266,10 @@ namespace 閉塞トリマーG
 
                     if (My.MyProject.Forms.fmPrint.chkName.Checked == true)
                     {
-                        e.Graphics.DrawString(pName, fnt, Brushes.Black, pX2 + pPageL + pX, pY2 + pPageB + realH - 5);
+                        e.Graphics.DrawString(pName, fnt, Brushes.Black, (pX2 + pPageL + pX) * txt, (pY2 + pPageB + realH - 5) * txt);
                     }
 
-                    e.Graphics.DrawString("software：閉塞トリマー<サンプル工房 Copyright ©  2014>", fnt2, Brushes.Black, 10, e.PageBounds.Height - 15);
+                    e.Graphics.DrawString("software：閉塞トリマー<サンプル工房 Copyright ©  2014>", fnt2, Brushes.Black, 10 * txt, (e.MarginBounds.Bottom + e.PageSettings.Margins.Bottom - 15) * txt); //用紙の高さ（Mono の PageBounds は横向きでも縦向きのまま）
 
                 }
 
