@@ -1875,20 +1875,18 @@ namespace 閉塞トリマーG
 			}
 
 			//基本ウィンドウ表示 
+			//（画像は起動時に最背面にしてある。ここで picMain.SendToBack() すると Mono では画像がツールウィンドウより前に出る）
 			if (sender == tlWindFile | sender == cnthFail)
 			{
 				My.MyProject.Forms.fmFile.Visible = true;
-				picMain.SendToBack();
 			}
 			else if (sender == tlWindTrim | sender == cnthtrim)
 			{
 				My.MyProject.Forms.fmTrim.Visible = true;
-				picMain.SendToBack();
 			}
 			else if (sender == tlWindConv | sender == cnthConv)
 			{
 				My.MyProject.Forms.fmOp.Visible = true;
-				picMain.SendToBack();
 			}
 			else if (sender == tlWindSet | sender == tlSetting | sender == cnthSet)
 			{
@@ -1897,17 +1895,14 @@ namespace 閉塞トリマーG
 				My.MyProject.Forms.fmSet.txtCOpenPath.Text = OpenPath;
 				My.MyProject.Forms.fmSet.txtCSavePath.Text = SavePath;
 			
-				picMain.SendToBack();
 			}
 			else if (sender == tlWindTile | sender == cnthTile | sender == tlRenketu)
 			{
 				My.MyProject.Forms.fmTile.Visible = true;
-				picMain.SendToBack();
 			}
 			else if (sender == tlWindPrint | sender == tlPrint | sender == cnthPrint)
 			{
 				My.MyProject.Forms.fmPrint.Visible = true;
-				picMain.SendToBack();
 			}
 			else if (sender == tlWindres)
 			{
