@@ -732,7 +732,7 @@ namespace 閉塞トリマーG
 
 		private void cmbPsize_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (sender == cmbPsize)
+			if (sender == cmbPsize && cmbPsize.Items.Count == 0)
 			{
 				cmbPsize.Items.Clear();
 				cmbPsize.DisplayMember = "PaperName";

@@ -63,7 +63,7 @@ namespace 閉塞トリマーG
 
 		private void Button2_Click(object sender, System.EventArgs e)
 		{
-			if (My.MyProject.Forms.fmFile.listFile.Items.Count == 0)
+			if (My.MyProject.Forms.fmFile.listFile.Items.Count == 0 && (ReferenceEquals(sender, btnTAddAll) | ReferenceEquals(sender, this.btnTAddSel)))
 				return;
 			if (ReferenceEquals(sender, btnTAddAll)) {
 				//すべて登録
@@ -127,14 +127,16 @@ namespace 閉塞トリマーG
 				return;
 			string sFile = "";
 			sFile = Conversions.ToString(this.listTileSub.Items[this.listTile.SelectedIndex]);
+			if (PictureBox1.Image != null)
+				PictureBox1.Image.Dispose();
 			PictureBox1.Image = Image.FromFile(sFile);
-			this.numTPicSizeX.Value = My.MyProject.Forms.fmMain.tr.Image.Width;
-			this.numTPicSizeY.Value = My.MyProject.Forms.fmMain.tr.Image.Height;
+			this.numTPicSizeX.Value = PictureBox1.Image.Width;
+			this.numTPicSizeY.Value = PictureBox1.Image.Height;
 			if (chkTSizeChange.Checked) {
 
 			} else {
-				this.NumTReSizeX.Value = My.MyProject.Forms.fmMain.tr.Image.Width;
-				this.numTReSizeY.Value = My.MyProject.Forms.fmMain.tr.Image.Height;
+				this.NumTReSizeX.Value = PictureBox1.Image.Width;
+				this.numTReSizeY.Value = PictureBox1.Image.Height;
 			}
 			DrawInfo();
 		}
@@ -162,15 +164,14 @@ namespace 閉塞トリマーG
 			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), ".", "");
 
 			try {
+				if (this.listTile.Items.Count == 0)
+					return;
 				System.IO.Directory.CreateDirectory(op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB);
 				strTime = op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB;
 
 
 				bmpOutput bmp;
 				string sPath = op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB;
-
-				if (this.listTile.Items.Count == 0)
-					return;
 
 				bmp = new bmpOutput();
 				if (chkTSizeChange.Checked) {

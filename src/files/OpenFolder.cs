@@ -72,7 +72,7 @@ namespace 閉塞トリマーG
 				foreach (object fs in f.Items)
 				{
 					fname = Convert.ToString(fs);
-					f3.Rows.Add(new Bitmap(fname));
+					f3.Rows.Add(Thumbnail(fname, f3));
 					fname = System.IO.Path.GetFileName(Convert.ToString(fs));
 					f2.Items.Add(fname);
 				}
@@ -100,12 +100,31 @@ namespace 閉塞トリマーG
 
 				if (My.MyProject.Forms.fmSet.chCThumb.Checked)
 				{
-					f3.Rows.Add(new Bitmap(fname));
+					f3.Rows.Add(Thumbnail(fname, f3));
 				}
 
 				fname2 = System.IO.Path.GetFileName(Convert.ToString(fs1));
 				f2.Items.Add(fname2);
 
+			}
+		}
+
+		/// <summary>
+		/// サムネイル（行の高さに縮小した写し。ファイルは閉じる。画像として読めないファイルは空）
+		/// </summary>
+		private static Image Thumbnail(string fname, DataGridView f3)
+		{
+			try
+			{
+				using (Image img = Image.FromFile(fname))
+				{
+					float r = Math.Min(1f, (float)f3.RowTemplate.Height / img.Height);
+					return new Bitmap(img, Math.Max(1, (int)Math.Round(img.Width * r)), Math.Max(1, (int)Math.Round(img.Height * r)));
+				}
+			}
+			catch (Exception)
+			{
+				return null;
 			}
 		}
 

@@ -22,6 +22,8 @@ namespace 閉塞トリマーG.Tests
 				My.MyProject.Forms.fmSet.chSColor.Checked = true;
 				My.MyProject.Forms.fmSet.Button3.PerformClick();
 			}, App.Yes);
+			// 保存 writes the checked items at once, also with 画像フォルダ unchecked
+			Assert.Equal(frame, new My.MySettings().ColorWaku);
 
 			Assert.Equal(new[] { "終了してもよろしいですか?" }, App.Do(() => App.Main.tlEnd.PerformClick(), App.No));
 			Assert.True(App.Main.Visible);

@@ -48,7 +48,8 @@ namespace 閉塞トリマーG.Tests
 		[Fact]
 		public void 一片のサイズを変更With比率を維持ResizesThePieces()
 		{
-			string images = App.Images("a.png", Color.Red, new Size(40, 30), "b.png", Color.Blue, new Size(40, 30));
+			// the main window shows b.bmp, the first listed; the piece size comes from a.png, picked in the list
+			string images = App.Images("a.png", Color.Red, new Size(40, 30), "b.bmp", Color.Blue, new Size(60, 60));
 			string output = App.Images();
 			App.Start();
 			App.Do(() => My.MyProject.Forms.fmMain.tlFolder.PerformClick(), App.Choose(images));
@@ -58,7 +59,8 @@ namespace 閉塞トリマーG.Tests
 				My.MyProject.Forms.fmMain.cnthTile.PerformClick();
 				tile.btnTCls.PerformClick();
 				tile.btnTAddAll.PerformClick();
-				tile.listTile.SelectedIndex = 0;
+				tile.listTile.SelectedIndex = 1;
+				Assert.Equal(40, tile.numTPicSizeX.Value);
 				tile.numTYoko.Value = 2;
 				tile.chkTSizeChange.Checked = true;
 				tile.chkTHiritu.Checked = true;
@@ -71,7 +73,8 @@ namespace 閉塞トリマーG.Tests
 			using (Bitmap bmp = new Bitmap(written))
 			{
 				Assert.Equal(new Size(40, 15), bmp.Size);
-				Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(30, 7).ToArgb());
+				Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(10, 7).ToArgb());
+				Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(30, 7).ToArgb());
 			}
 			App.Do(() => tile.chkTSizeChange.Checked = false);
 		}

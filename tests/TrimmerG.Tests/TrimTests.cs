@@ -50,14 +50,20 @@ namespace 閉塞トリマーG.Tests
 				Assert.Equal(new Size(50, 30), bmp.Size);
 				Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(25, 15).ToArgb());
 			}
+
+			// 画像全体を範囲設定 without 保存サイズを指定 writes the whole image, whatever the save size box holds
+			fmTrim trim = My.MyProject.Forms.fmTrim;
+			written = Trim(images, new Rectangle(10, 20, 50, 30), "png", "選択画像", () => { trim.chTrimFlag.Checked = true; trim.txtSaveWidth.Text = ""; });
+			App.Do(() => { trim.chTrimFlag.Checked = false; trim.txtSaveWidth.Text = "0"; });
+			Assert.Equal(new Size(60, 60), SizeOf(Path.Combine(written, "b.png")));
 		}
 
 		[Fact]
 		public void AllImagesKeepTheirOwnFormatWith変更しない()
 		{
-			string images = App.Images("a.png", Color.Red, new Size(120, 80), "b.bmp", Color.Blue, new Size(60, 60));
+			string images = App.Images("a.png", Color.Red, new Size(120, 80), "b.bmp", Color.Blue, new Size(60, 60), "c.jpeg", Color.Lime, new Size(50, 50));
 			string written = Trim(images, new Rectangle(0, 0, 40, 40), "変更しない", "全ての画像");
-			Assert.Equal(new[] { "a.png", "b.bmp" }, Directory.GetFiles(written).Select(Path.GetFileName).OrderBy(n => n));
+			Assert.Equal(new[] { "a.png", "b.bmp", "c.jpg" }, Directory.GetFiles(written).Select(Path.GetFileName).OrderBy(n => n));
 			Assert.Equal(new Size(40, 40), SizeOf(Path.Combine(written, "b.bmp")));
 		}
 
@@ -100,6 +106,8 @@ namespace 閉塞トリマーG.Tests
 				sizes[i] = new FileInfo(Path.Combine(written, "a.jpg")).Length;
 			}
 			Assert.True(sizes[1] < sizes[0], "quality 5 should give a smaller file than quality 100");
+			// the trimmed picture is still whole after it was written as JPEG
+			App.Do(() => Assert.Equal(new Size(100, 100), My.MyProject.Forms.fmMain.picTrim.Image.Size));
 		}
 
 		[Fact]

@@ -71,10 +71,7 @@ namespace 閉塞トリマーG
                     My.MySettings.Default.ModeChange = chCModeChange.Checked;
                 }
 
-                if (chSLfld.Checked)
-                {
-                    My.MySettings.Default.Save();
-                }
+                My.MySettings.Default.Save();
 
             }
         }

@@ -218,6 +218,9 @@ namespace 閉塞トリマーG
                 }
 
 
+                //読み込んだ画像は描画の後に解放し、Img は元の画像に戻す
+                System.Drawing.Image pImg = mImg;
+
                 //インデックス印刷状態
                 for (int i = 0; i <= AllPic - 1; i++)
                 {
@@ -271,7 +274,9 @@ namespace 閉塞トリマーG
 
                     e.Graphics.DrawString("software：閉塞トリマー<サンプル工房 Copyright ©  2014>", fnt2, Brushes.Black, 10 * txt, (e.MarginBounds.Bottom + e.PageSettings.Margins.Bottom - 15) * txt); //用紙の高さ（Mono の PageBounds は横向きでも縦向きのまま）
 
+                    mImg.Dispose();
                 }
+                mImg = pImg;
 
             }
 
@@ -344,6 +349,7 @@ namespace 閉塞トリマーG
                         {
                             mImg = Image.FromFile(Conversions.ToString(uri));
                             pd.Print();
+                            mImg.Dispose();
                         }
                     }
                     else if (result == DialogResult.No)

@@ -581,8 +581,8 @@ namespace 閉塞トリマーG
                 mTrimTop = 0;
                 mTrimWidth = this.Image.Width;
                 mTrimHeight = this.Image.Height;
-                mSaveWidth = float.Parse(My.MyProject.Forms.fmTrim.txtSaveWidth.Text);
-                mSaveHeight = float.Parse(My.MyProject.Forms.fmTrim.txtSaveHeight.Text);
+                mSaveWidth = mTrimWidth;
+                mSaveHeight = mTrimHeight;
             }
             else
             {
@@ -623,6 +623,7 @@ namespace 閉塞トリマーG
             Graphics g = Graphics.FromImage(bmp);
             SolidBrush sb = new SolidBrush(My.MyProject.Forms.fmSet.btnPColor.BackColor);
             g.FillRectangle(sb, g.VisibleClipBounds);
+            sb.Dispose();
             //Mono（libgdiplus）は解像度のないJPEG・BMPを0dpiと返す
             if (cDpix > 0 && cDpiy > 0) bmp.SetResolution(cDpix, cDpiy);
 
@@ -668,12 +669,15 @@ namespace 閉塞トリマーG
                 Convert.ToInt32(Math.Round(mSaveHeight)))), new Rectangle(new Point(mTrimLeft, mTrimTop),
                 new Size(Convert.ToInt32(Math.Round(mTrimWidth)), Convert.ToInt32(Math.Round(mTrimHeight)))),
                 GraphicsUnit.Pixel);
+            g.Dispose();
             e.Image = bmp;
             string strFormat = Conversions.ToString(My.MyProject.Forms.fmOp.cmbFormat.SelectedItem);
             
             if (Operators.CompareString(strFormat, "変更しない", false) == 0)
             {
-                strFormat = strExtention.Remove(0, 1);
+                strFormat = strExtention.Remove(0, 1).ToLower();
+                if (strFormat == "jpeg") strFormat = "jpg";
+                if (strFormat == "tif") strFormat = "tiff";
             }
 
             if (Operators.CompareString(strFormat, "bmp", false) == 0)
@@ -683,7 +687,7 @@ namespace 閉塞トリマーG
             else if (Operators.CompareString(strFormat, "jpg", false) == 0)
             {
                 SaveImage(WritePath + Path.DirectorySeparatorChar + FileName + ".jpg", My.MyProject.Forms.fmSet.trbJpeg.Value,
-                    (Bitmap)e.Image);
+                    (Bitmap)e.Image.Clone()); //SaveImage は渡された画像を解放するため写しを渡す
             }
             else if (Operators.CompareString(strFormat, "png", false) == 0)
             {
@@ -697,7 +701,6 @@ namespace 閉塞トリマーG
             {
                 e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".tiff", ImageFormat.Tiff);
             }
-            g.Dispose();
         }
 
         public static void SaveImage(string fileName, int quality, Bitmap bmp)
