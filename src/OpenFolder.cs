@@ -29,7 +29,7 @@ namespace 閉塞トリマーG
 				mSavePath = value;
 			}
 		}
-		public void OpenFoler(string Path, ListBox f, ListBox f2, DataGridView f3, Form f4)
+		public void OpenFoler(string Path, ListBox listFileSub, ListBox listFile, DataGridView dgPic, Form owner)
 		{
 
 			string[] extArray = new string[] { "jpg", "jpeg", "bmp", "tiff", "png", "gif" };
@@ -39,7 +39,7 @@ namespace 閉塞トリマーG
 			dlg.SelectedPath = Path;
 			dlg.ShowNewFolderButton = false;
 
-			if (dlg.ShowDialog(f4) == DialogResult.OK)
+			if (dlg.ShowDialog(owner) == DialogResult.OK)
 			{
 				My.MyProject.Forms.fmFile.listFile.Items.Clear();
 				My.MyProject.Forms.fmFile.listFileSub.Items.Clear();
@@ -52,7 +52,7 @@ namespace 閉塞トリマーG
 						try
 						{
 							string[] fs = (Directory.GetFiles(dlg.SelectedPath, "*." + ext, System.IO.SearchOption.AllDirectories));
-							f.Items.AddRange(fs);
+							listFileSub.Items.AddRange(fs);
 
 						}
 						catch (Exception)
@@ -63,18 +63,18 @@ namespace 閉塞トリマーG
 					else
 					{
 						string[] fs = (Directory.GetFiles(dlg.SelectedPath, "*." + ext, System.IO.SearchOption.TopDirectoryOnly));
-						f.Items.AddRange(fs);
+						listFileSub.Items.AddRange(fs);
 					}
 				}
 
 				string fname;
 
-				foreach (object fs in f.Items)
+				foreach (object fs in listFileSub.Items)
 				{
 					fname = Convert.ToString(fs);
-					f3.Rows.Add(Thumbnail(fname, f3));
+					dgPic.Rows.Add(Thumbnail(fname, dgPic));
 					fname = System.IO.Path.GetFileName(Convert.ToString(fs));
-					f2.Items.Add(fname);
+					listFile.Items.Add(fname);
 				}
 			}
 
@@ -83,7 +83,7 @@ namespace 閉塞トリマーG
 
 
 
-		public void FirstOpen(string Path, ListBox f, ListBox f2, DataGridView f3, Form f4)
+		public void FirstOpen(string Path, ListBox listFileSub, ListBox listFile, DataGridView dgPic, Form owner)
 		{
 			string[] extArray = new string[] { "jpg", "jpeg", "bmp", "tiff", "png", "gif" };
 			string[] fs;
@@ -91,20 +91,20 @@ namespace 閉塞トリマーG
 			foreach (string ext in extArray)
 			{
 				fs = (Directory.GetFiles(Path, "*." + ext, System.IO.SearchOption.TopDirectoryOnly));
-				f.Items.AddRange(fs);
+				listFileSub.Items.AddRange(fs);
 			}
 
-			foreach (object fs1 in f.Items)
+			foreach (object fs1 in listFileSub.Items)
 			{
 				fname = Convert.ToString(fs1);
 
 				if (My.MyProject.Forms.fmSet.chCThumb.Checked)
 				{
-					f3.Rows.Add(Thumbnail(fname, f3));
+					dgPic.Rows.Add(Thumbnail(fname, dgPic));
 				}
 
 				fname2 = System.IO.Path.GetFileName(Convert.ToString(fs1));
-				f2.Items.Add(fname2);
+				listFile.Items.Add(fname2);
 
 			}
 		}
@@ -112,13 +112,13 @@ namespace 閉塞トリマーG
 		/// <summary>
 		/// サムネイル（行の高さに縮小した写し。ファイルは閉じる。画像として読めないファイルは空）
 		/// </summary>
-		private static Image Thumbnail(string fname, DataGridView f3)
+		private static Image Thumbnail(string fname, DataGridView dgPic)
 		{
 			try
 			{
 				using (Image img = Image.FromFile(fname))
 				{
-					float r = Math.Min(1f, (float)f3.RowTemplate.Height / img.Height);
+					float r = Math.Min(1f, (float)dgPic.RowTemplate.Height / img.Height);
 					return new Bitmap(img, Math.Max(1, (int)Math.Round(img.Width * r)), Math.Max(1, (int)Math.Round(img.Height * r)));
 				}
 			}

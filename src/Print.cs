@@ -121,14 +121,14 @@ namespace 閉塞トリマーG
         void pd_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             //Mono の印刷（プレビューを除く）は文字の位置を1/72インチ単位で扱うため、1/100インチ単位に直す
-            float txt = Type.GetType("Mono.Runtime") != null && !((PrintDocument)sender).PrintController.IsPreview ? 0.72f : 1f;
+            float textScale = Type.GetType("Mono.Runtime") != null && !((PrintDocument)sender).PrintController.IsPreview ? 0.72f : 1f;
             float pPageR;
             float pPageL;
-            float pPageT;
-            float pPageB = e.MarginBounds.Top;
+            float pPageB;
+            float pPageT = e.MarginBounds.Top;
             pPageL = e.MarginBounds.Left;
             pPageR = e.MarginBounds.Right;
-            pPageT = e.MarginBounds.Bottom;
+            pPageB = e.MarginBounds.Bottom;
             float pW;
             float pH;
             pW = Img.Width;
@@ -193,13 +193,13 @@ namespace 閉塞トリマーG
                 if (My.MyProject.Forms.fmPrint.rdSizeA.Checked == true)
                 {
                     SrcArea = new Rectangle(0, 0, mImg.Width, mImg.Height);
-                    destArea = new Rectangle((int)Math.Round((double)(pX + pPageL)), (int)Math.Round((double)(pY + pPageB)), SrcArea.Width, SrcArea.Height);
+                    destArea = new Rectangle((int)Math.Round((double)(pX + pPageL)), (int)Math.Round((double)(pY + pPageT)), SrcArea.Width, SrcArea.Height);
                     e.Graphics.DrawImage(Img, destArea); //SrcArea は画像全体（Mono の印刷は元画像範囲つきの描画を1/72インチ単位で扱う）
                 }
                 //それ以外
                 else
                 {
-                    e.Graphics.DrawImage(Img, pX + pPageL, pY + pPageB, pW, pH);
+                    e.Graphics.DrawImage(Img, pX + pPageL, pY + pPageT, pW, pH);
                 }
 
             }
@@ -257,22 +257,22 @@ namespace 閉塞トリマーG
 
                     SrcArea = new Rectangle(0, 0, mImg.Width, mImg.Height);
 
-                    destArea = new Rectangle((int)Math.Round((double)(pX2 + pX + pPageL)), (int)Math.Round((double)(pY2 + pY + pPageB)), (int)Math.Round((double)pW), (int)Math.Round((double)pH));
+                    destArea = new Rectangle((int)Math.Round((double)(pX2 + pX + pPageL)), (int)Math.Round((double)(pY2 + pY + pPageT)), (int)Math.Round((double)pW), (int)Math.Round((double)pH));
                     e.Graphics.DrawImage(Img, destArea); //SrcArea は画像全体（Mono の印刷は元画像範囲つきの描画を1/72インチ単位で扱う）
 
                     if (My.MyProject.Forms.fmPrint.chkWaku.Checked == true)
                     {
                         frameX = (int)Math.Round((double)(pX2 + pPageL));
-                        frameY = (int)Math.Round((double)(pY2 + pPageB));
+                        frameY = (int)Math.Round((double)(pY2 + pPageT));
                         e.Graphics.DrawRectangle(Pens.DarkGray, frameX, frameY, realW - 1, realH - 1);
                     }
 
                     if (My.MyProject.Forms.fmPrint.chkName.Checked == true)
                     {
-                        e.Graphics.DrawString(pName, fnt, Brushes.Black, (pX2 + pPageL + pX) * txt, (pY2 + pPageB + realH - 5) * txt);
+                        e.Graphics.DrawString(pName, fnt, Brushes.Black, (pX2 + pPageL + pX) * textScale, (pY2 + pPageT + realH - 5) * textScale);
                     }
 
-                    e.Graphics.DrawString("software：閉塞トリマー<サンプル工房 Copyright ©  2014>", fnt2, Brushes.Black, 10 * txt, (e.MarginBounds.Bottom + e.PageSettings.Margins.Bottom - 15) * txt); //用紙の高さ（Mono の PageBounds は横向きでも縦向きのまま）
+                    e.Graphics.DrawString("software：閉塞トリマー<サンプル工房 Copyright ©  2014>", fnt2, Brushes.Black, 10 * textScale, (e.MarginBounds.Bottom + e.PageSettings.Margins.Bottom - 15) * textScale); //用紙の高さ（Mono の PageBounds は横向きでも縦向きのまま）
 
                     mImg.Dispose();
                 }
@@ -283,7 +283,7 @@ namespace 閉塞トリマーG
         }
 
         //印刷の準備
-        public void Print_Go(string e)
+        public void Print_Go(string mode)
         {
             //---状態確認---
             //印刷データの入力忘れ
@@ -321,7 +321,7 @@ namespace 閉塞トリマーG
             }
 
             //印刷実行
-            if (Operators.CompareString(e, "PRINT", false) == 0)
+            if (Operators.CompareString(mode, "PRINT", false) == 0)
             {
                 //インデックス印刷状態
                 if (My.MyProject.Forms.fmPrint.chkIndxPrint.Checked == true)
@@ -363,7 +363,7 @@ namespace 閉塞トリマーG
                 }
 
             }//印刷実行ここまで
-            else if (Operators.CompareString(e, "PREVIEW", false) == 0)
+            else if (Operators.CompareString(mode, "PREVIEW", false) == 0)
             {
                 PrintPreviewDialog print = new PrintPreviewDialog();
 

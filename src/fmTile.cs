@@ -151,8 +151,8 @@ namespace 閉塞トリマーG
 				return;
 			}
 			string strTime = "";
-			var strNow = System.DateTime.Now;
-			TimeSpan d = strNow.TimeOfDay;
+			var now = System.DateTime.Now;
+			TimeSpan d = now.TimeOfDay;
 			object nA;
 			object nB;
 			nA = d.ToString();

@@ -119,23 +119,23 @@ namespace 閉塞トリマーG
 
 		private void txtSaveHeight_MouseDown(object sender, MouseEventArgs e)
 		{
-			string nonkey = "";
+			string input = "";
 
 			if (sender == this.txtSaveWidth) 
 			{
-				nonkey = Interaction.InputBox("保存サイズ「横」を入力してください。", "入力", "", 100, -1);
+				input = Interaction.InputBox("保存サイズ「横」を入力してください。", "入力", "", 100, -1);
 			}
 			else if (sender == this.txtSaveHeight) 
 			{
-				nonkey = Interaction.InputBox("保存サイズ「縦」を入力してください。", "入力", "", 100, -1);
+				input = Interaction.InputBox("保存サイズ「縦」を入力してください。", "入力", "", 100, -1);
 			}
 
 			float temp;
-			if (float.TryParse(nonkey, out temp))
+			if (float.TryParse(input, out temp))
 			{
 				if (sender == this.txtSaveWidth)
 				{
-					txtSaveWidth.Text = Conversions.ToString(float.Parse(nonkey));
+					txtSaveWidth.Text = Conversions.ToString(float.Parse(input));
 					if (chSaveHiritu.Checked)
 					{
 						txtSaveHeight.Text = Conversions.ToString(Conversions.ToDouble(txtSaveWidth.Text) * Convert.ToDouble(numUDH.Value) / Convert.ToDouble(numUDW.Value));
@@ -143,7 +143,7 @@ namespace 閉塞トリマーG
 				}
 				else if (sender == this.txtSaveHeight) 
 				{
-					txtSaveHeight.Text = Conversions.ToString(float.Parse(nonkey));
+					txtSaveHeight.Text = Conversions.ToString(float.Parse(input));
 					if (chSaveHiritu.Checked)
 					{
 						txtSaveWidth.Text = Conversions.ToString(Conversions.ToDouble(txtSaveHeight.Text) * Convert.ToDouble(numUDW.Value) / Convert.ToDouble(numUDH.Value));

@@ -253,10 +253,10 @@ namespace 閉塞トリマーG
             }
         }
 
-        public void PicCenter(PictureBox e)
+        public void PicCenter(PictureBox pic)
         {
-			    e.Left = Convert.ToInt32(Math.Round((My.MyProject.Forms.fmMain.Width / 2.0
-                    - (e.Width / 2.0))));
+			    pic.Left = Convert.ToInt32(Math.Round((My.MyProject.Forms.fmMain.Width / 2.0
+                    - (pic.Width / 2.0))));
         }
 
         public void SetTrimStart()
@@ -499,12 +499,12 @@ namespace 閉塞トリマーG
         {
             Pen myPen;
             Color color;
-            float DrawTime = Convert.ToSingle(picMain.Width / 2.0 - (Image.Width * Zoom / 2.0) - scrlX);
-            float DrawHight = Convert.ToSingle(picMain.Height / 2.0 - (Image.Height * Zoom / 2.0) - scrlY);
-            e.Graphics.DrawImage(this.Image, DrawTime, DrawHight, (this.Image.Width * this.Zoom), 
+            float DrawLeft = Convert.ToSingle(picMain.Width / 2.0 - (Image.Width * Zoom / 2.0) - scrlX);
+            float DrawTop = Convert.ToSingle(picMain.Height / 2.0 - (Image.Height * Zoom / 2.0) - scrlY);
+            e.Graphics.DrawImage(this.Image, DrawLeft, DrawTop, (this.Image.Width * this.Zoom), 
                 (this.Image.Height * this.Zoom));
-            int mX = Convert.ToInt32(Math.Round(Conversion.Int(this.Trimleft * this.Zoom + DrawTime)));
-            int mY = Convert.ToInt32(Math.Round(Conversion.Int(this.TrimTop * this.Zoom + DrawHight)));
+            int mX = Convert.ToInt32(Math.Round(Conversion.Int(this.Trimleft * this.Zoom + DrawLeft)));
+            int mY = Convert.ToInt32(Math.Round(Conversion.Int(this.TrimTop * this.Zoom + DrawTop)));
             color = My.MyProject.Forms.fmMain.btnColor.BackColor;
             myPen = new Pen(color, this.Zoom);
             e.Graphics.DrawRectangle(myPen, mX, mY, this.mTrimWidth * this.Zoom, this.mTrimHeight * this.Zoom);
@@ -573,7 +573,7 @@ namespace 閉塞トリマーG
             }
         }
 
-        public void TrimGo(PictureBox e, string WritePath, string FileName)
+        public void TrimGo(PictureBox pic, string WritePath, string FileName)
         {
             if (My.MyProject.Forms.fmTrim.chTrimFlag.Checked == true)
             {
@@ -599,14 +599,14 @@ namespace 閉塞トリマーG
             }
             else
             {
-                float Number;
+                float Bairitu;
 
                 if (My.MyProject.Forms.fmTrim.chTrimFlag.Checked
                     && My.MyProject.Forms.fmTrim.chSaveBairitu.Checked)
                 {
-                    Number = Convert.ToSingle(Convert.ToDouble(My.MyProject.Forms.fmTrim.numSaveBairitu.Value) * 0.01);
-                    My.MyProject.Forms.fmTrim.txtSaveWidth.Text = Conversions.ToString(this.Image.Width * Number);
-                    My.MyProject.Forms.fmTrim.txtSaveHeight.Text = Conversions.ToString(this.Image.Height * Number);
+                    Bairitu = Convert.ToSingle(Convert.ToDouble(My.MyProject.Forms.fmTrim.numSaveBairitu.Value) * 0.01);
+                    My.MyProject.Forms.fmTrim.txtSaveWidth.Text = Conversions.ToString(this.Image.Width * Bairitu);
+                    My.MyProject.Forms.fmTrim.txtSaveHeight.Text = Conversions.ToString(this.Image.Height * Bairitu);
                 }
 
                 mSaveWidth = float.Parse(My.MyProject.Forms.fmTrim.txtSaveWidth.Text);
@@ -670,7 +670,7 @@ namespace 閉塞トリマーG
                 new Size(Convert.ToInt32(Math.Round(mTrimWidth)), Convert.ToInt32(Math.Round(mTrimHeight)))),
                 GraphicsUnit.Pixel);
             g.Dispose();
-            e.Image = bmp;
+            pic.Image = bmp;
             string strFormat = Conversions.ToString(My.MyProject.Forms.fmOp.cmbFormat.SelectedItem);
             
             if (Operators.CompareString(strFormat, "変更しない", false) == 0)
@@ -682,48 +682,48 @@ namespace 閉塞トリマーG
 
             if (Operators.CompareString(strFormat, "bmp", false) == 0)
             {
-                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".bmp", ImageFormat.Bmp);
+                pic.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".bmp", ImageFormat.Bmp);
             }
             else if (Operators.CompareString(strFormat, "jpg", false) == 0)
             {
                 SaveImage(WritePath + Path.DirectorySeparatorChar + FileName + ".jpg", My.MyProject.Forms.fmSet.trbJpeg.Value,
-                    (Bitmap)e.Image.Clone()); //SaveImage は渡された画像を解放するため写しを渡す
+                    (Bitmap)pic.Image.Clone()); //SaveImage は渡された画像を解放するため写しを渡す
             }
             else if (Operators.CompareString(strFormat, "png", false) == 0)
             {
-                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".png", ImageFormat.Png);
+                pic.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".png", ImageFormat.Png);
             }
             else if (Operators.CompareString(strFormat, "gif", false) == 0)
             {
-                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".gif", ImageFormat.Gif);
+                pic.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".gif", ImageFormat.Gif);
             }
             else if (Operators.CompareString(strFormat, "tiff", false) == 0)
             {
-                e.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".tiff", ImageFormat.Tiff);
+                pic.Image.Save(WritePath + Path.DirectorySeparatorChar + FileName + ".tiff", ImageFormat.Tiff);
             }
         }
 
         public static void SaveImage(string fileName, int quality, Bitmap bmp)
         {
-            EncoderParameter encParam2 = new EncoderParameter(Encoder.Quality, (long)quality);
+            EncoderParameter encParam = new EncoderParameter(Encoder.Quality, (long)quality);
             EncoderParameters encParams = new EncoderParameters(1);
-            encParams.Param[0] = encParam2;
-            string mimeType;
+            encParams.Param[0] = encParam;
+            string extension;
             ImageCodecInfo ici = GetEncoderInfo("image/jpeg");
-            mimeType = ici.FilenameExtension.Split(';')[0];
-            mimeType = Path.GetExtension(mimeType).ToLower();
-            string filename = Path.ChangeExtension(fileName, mimeType);
+            extension = ici.FilenameExtension.Split(';')[0];
+            extension = Path.GetExtension(extension).ToLower();
+            string filename = Path.ChangeExtension(fileName, extension);
             bmp.Save(filename, ici, encParams);
             bmp.Dispose();
             encParams.Dispose();
         }
 
-        private static ImageCodecInfo GetEncoderInfo(string mineType)
+        private static ImageCodecInfo GetEncoderInfo(string mimeType)
         {
-            ImageCodecInfo[] imageDecoders = ImageCodecInfo.GetImageEncoders();
+            ImageCodecInfo[] imageEncoders = ImageCodecInfo.GetImageEncoders();
             
-            foreach (ImageCodecInfo item in imageDecoders) {
-                if (Operators.CompareString(item.MimeType, mineType, false) == 0)
+            foreach (ImageCodecInfo item in imageEncoders) {
+                if (Operators.CompareString(item.MimeType, mimeType, false) == 0)
                 {
                     return item;
                 }
@@ -734,9 +734,9 @@ namespace 閉塞トリマーG
 
         private static ImageCodecInfo GetEncoderInfo(ImageFormat f)
         {
-            ImageCodecInfo[] imageDecoders = ImageCodecInfo.GetImageEncoders();
+            ImageCodecInfo[] imageEncoders = ImageCodecInfo.GetImageEncoders();
 
-            foreach (ImageCodecInfo item in imageDecoders)
+            foreach (ImageCodecInfo item in imageEncoders)
             {
                 if (item.FormatID == f.Guid)
                 {
