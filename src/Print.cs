@@ -78,7 +78,7 @@ namespace 閉塞トリマーG
             }
             set
             {
-                mSpcX = (int)Math.Round((double)value);
+                mSpcX = (int)Math.Round(value);
             }
         }
 
@@ -90,7 +90,7 @@ namespace 閉塞トリマーG
             }
             set
             {
-                mSpcY = (int)Math.Round((double)value);
+                mSpcY = (int)Math.Round(value);
             }
         }
 
@@ -180,20 +180,20 @@ namespace 閉塞トリマーG
                 //水平位置
                 if (My.MyProject.Forms.fmPrint.chkSuihei.Checked == true)
                 {
-                    pX = (float)(e.MarginBounds.Width / (double)2 - pW / (float)2);
+                    pX = (float)(e.MarginBounds.Width / 2.0 - pW / 2);
                 }
 
                 //垂直位置
                 if (My.MyProject.Forms.fmPrint.chkSuityoku.Checked == true)
                 {
-                    pY = (float)(e.MarginBounds.Height / (double)2 - pH / (float)2);
+                    pY = (float)(e.MarginBounds.Height / 2.0 - pH / 2);
                 }
 
                 //等倍
                 if (My.MyProject.Forms.fmPrint.rdSizeA.Checked == true)
                 {
                     SrcArea = new Rectangle(0, 0, mImg.Width, mImg.Height);
-                    destArea = new Rectangle((int)Math.Round((double)(pX + pPageL)), (int)Math.Round((double)(pY + pPageT)), SrcArea.Width, SrcArea.Height);
+                    destArea = new Rectangle((int)Math.Round(pX + pPageL), (int)Math.Round(pY + pPageT), SrcArea.Width, SrcArea.Height);
                     e.Graphics.DrawImage(Img, destArea); //SrcArea は画像全体（Mono の印刷は元画像範囲つきの描画を1/72インチ単位で扱う）
                 }
                 //それ以外
@@ -209,12 +209,12 @@ namespace 閉塞トリマーG
                 pY2 = 0;
                 pX2 = 0;
                 pName = "";
-                realW = Convert.ToSingle(Decimal.Divide(Decimal.Subtract(e.MarginBounds.Width, Decimal.Multiply(Decimal.Subtract(My.MyProject.Forms.fmPrint.numInY.Value, Decimal.One), My.MyProject.Forms.fmPrint.numInPY.Value)), My.MyProject.Forms.fmPrint.numInY.Value));
-                realH = Convert.ToSingle(Decimal.Divide(Decimal.Subtract(e.MarginBounds.Height, Decimal.Multiply(Decimal.Subtract(My.MyProject.Forms.fmPrint.numInT.Value, Decimal.One), My.MyProject.Forms.fmPrint.numInPT.Value)), My.MyProject.Forms.fmPrint.numInT.Value));
+                realW = Convert.ToSingle((e.MarginBounds.Width - (My.MyProject.Forms.fmPrint.numInY.Value - 1) * My.MyProject.Forms.fmPrint.numInPY.Value) / My.MyProject.Forms.fmPrint.numInY.Value);
+                realH = Convert.ToSingle((e.MarginBounds.Height - (My.MyProject.Forms.fmPrint.numInT.Value - 1) * My.MyProject.Forms.fmPrint.numInPT.Value) / My.MyProject.Forms.fmPrint.numInT.Value);
 
                 if (My.MyProject.Forms.fmPrint.chkName.Checked == true)
                 {
-                    realH = Convert.ToSingle(Decimal.Divide(Decimal.Subtract(e.MarginBounds.Height, Decimal.Multiply(My.MyProject.Forms.fmPrint.numInT.Value, Decimal.Add(My.MyProject.Forms.fmPrint.numInPT.Value, 15))), My.MyProject.Forms.fmPrint.numInT.Value));
+                    realH = Convert.ToSingle((e.MarginBounds.Height - My.MyProject.Forms.fmPrint.numInT.Value * (My.MyProject.Forms.fmPrint.numInPT.Value + 15)) / My.MyProject.Forms.fmPrint.numInT.Value);
                 }
 
 
@@ -236,34 +236,34 @@ namespace 閉塞トリマーG
                     if (Math.Abs(realW / Img.Width) < Math.Abs(realH / Img.Height))
                     {
                         pW = realW;
-                        pH = (float)(Img.Height * Math.Abs(realW / Img.Width));
+                        pH = Img.Height * Math.Abs(realW / Img.Width);
                     }
                     else
                     {
                         pH = realH;
-                        pW = (float)(Img.Width * Math.Abs(realH / Img.Height));
+                        pW = Img.Width * Math.Abs(realH / Img.Height);
                     }
 
 
-                    pX = realW / (float)2 - pW / (float)2;
-                    pY = realH / (float)2 - pH / (float)2;
-                    pX2 = (float)Math.Round((double)(Convert.ToSingle(Decimal.Remainder(new decimal(i), My.MyProject.Forms.fmPrint.numInY.Value)) * realW + Convert.ToSingle(Decimal.Multiply(Decimal.Remainder(new decimal(i), My.MyProject.Forms.fmPrint.numInY.Value), My.MyProject.Forms.fmPrint.numInPY.Value))));
-                    pY2 = (float)Math.Round((double)(Convert.ToSingle(Conversion.Int(Decimal.Divide(new decimal(i), My.MyProject.Forms.fmPrint.numInY.Value))) * realH + Convert.ToSingle(Decimal.Multiply(Conversion.Int(Decimal.Divide(new decimal(i), My.MyProject.Forms.fmPrint.numInY.Value)), My.MyProject.Forms.fmPrint.numInPT.Value))));
+                    pX = realW / 2 - pW / 2;
+                    pY = realH / 2 - pH / 2;
+                    pX2 = (float)Math.Round(Convert.ToSingle(i % My.MyProject.Forms.fmPrint.numInY.Value) * realW + Convert.ToSingle(i % My.MyProject.Forms.fmPrint.numInY.Value * My.MyProject.Forms.fmPrint.numInPY.Value));
+                    pY2 = (float)Math.Round(Convert.ToSingle(Conversion.Int(i / My.MyProject.Forms.fmPrint.numInY.Value)) * realH + Convert.ToSingle(Conversion.Int(i / My.MyProject.Forms.fmPrint.numInY.Value) * My.MyProject.Forms.fmPrint.numInPT.Value));
 
                     if (My.MyProject.Forms.fmPrint.chkName.Checked == true)
                     {
-                        pY2 = (float)Math.Round((double)(Convert.ToSingle(Conversion.Int(Decimal.Divide(new decimal(i), My.MyProject.Forms.fmPrint.numInY.Value))) * realH + Convert.ToSingle(Decimal.Multiply(Conversion.Int(Decimal.Divide(new decimal(i), My.MyProject.Forms.fmPrint.numInY.Value)), Decimal.Add(My.MyProject.Forms.fmPrint.numInPT.Value, 10)))));
+                        pY2 = (float)Math.Round(Convert.ToSingle(Conversion.Int(i / My.MyProject.Forms.fmPrint.numInY.Value)) * realH + Convert.ToSingle(Conversion.Int(i / My.MyProject.Forms.fmPrint.numInY.Value) * (My.MyProject.Forms.fmPrint.numInPT.Value + 10)));
                     }
 
                     SrcArea = new Rectangle(0, 0, mImg.Width, mImg.Height);
 
-                    destArea = new Rectangle((int)Math.Round((double)(pX2 + pX + pPageL)), (int)Math.Round((double)(pY2 + pY + pPageT)), (int)Math.Round((double)pW), (int)Math.Round((double)pH));
+                    destArea = new Rectangle((int)Math.Round(pX2 + pX + pPageL), (int)Math.Round(pY2 + pY + pPageT), (int)Math.Round(pW), (int)Math.Round(pH));
                     e.Graphics.DrawImage(Img, destArea); //SrcArea は画像全体（Mono の印刷は元画像範囲つきの描画を1/72インチ単位で扱う）
 
                     if (My.MyProject.Forms.fmPrint.chkWaku.Checked == true)
                     {
-                        frameX = (int)Math.Round((double)(pX2 + pPageL));
-                        frameY = (int)Math.Round((double)(pY2 + pPageT));
+                        frameX = (int)Math.Round(pX2 + pPageL);
+                        frameY = (int)Math.Round(pY2 + pPageT);
                         e.Graphics.DrawRectangle(Pens.DarkGray, frameX, frameY, realW - 1, realH - 1);
                     }
 
@@ -326,7 +326,7 @@ namespace 閉塞トリマーG
                 //インデックス印刷状態
                 if (My.MyProject.Forms.fmPrint.chkIndxPrint.Checked == true)
                 {
-                    AllPic = Conversions.ToInteger(Decimal.Multiply(My.MyProject.Forms.fmPrint.numInY.Value, My.MyProject.Forms.fmPrint.numInT.Value));
+                    AllPic = Conversions.ToInteger(My.MyProject.Forms.fmPrint.numInY.Value * My.MyProject.Forms.fmPrint.numInT.Value);
                     IndexNo = 0;
                     int pPages = (int)Math.Round(Math.Floor((My.MyProject.Forms.fmFile.listFileSub.Items.Count - 1) / (double)AllPic));
 
@@ -370,7 +370,7 @@ namespace 閉塞トリマーG
                 //インデックス印刷状態
                 if (My.MyProject.Forms.fmPrint.chkIndxPrint.Checked == true)
                 {
-                    AllPic = Conversions.ToInteger(Decimal.Multiply(My.MyProject.Forms.fmPrint.numInY.Value, My.MyProject.Forms.fmPrint.numInT.Value));
+                    AllPic = Conversions.ToInteger(My.MyProject.Forms.fmPrint.numInY.Value * My.MyProject.Forms.fmPrint.numInT.Value);
                     IndexNo = 0;
                 }
 
