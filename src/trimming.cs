@@ -1,19 +1,16 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace 閉塞トリマーG
 {
     public class trimming
     {
-        // Fields
         private int mTrimTop;
         private int mTrimLeft;
         private float mTrimWidth;
@@ -23,7 +20,6 @@ namespace 閉塞トリマーG
         private Image mImage;
         private float mZoom;
         
-        [AccessedThroughProperty("picMain")]
         private PictureBox _picMain;
 
         private int bffX;
@@ -56,52 +52,39 @@ namespace 閉塞トリマーG
 
         private string crntDir;
 
-        // Properties
         private PictureBox picMain
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this._picMain;
             }
-            [
-                DebuggerNonUserCode,
-                MethodImpl(MethodImplOptions.Synchronized)
-            ]
             set
             {
-                PaintEventHandler handler = new PaintEventHandler(this.Draw);
-                MouseEventHandler handler2 = new MouseEventHandler(this.picMain_MouseWheel);
-                MouseEventHandler handler3 = new MouseEventHandler(this.picMain_MouseMove);
-                MouseEventHandler handler4 = new MouseEventHandler(this.picMainMouseUp);
-                MouseEventHandler handler5 = new MouseEventHandler(this.picMain_MouseDown);
                 if (this._picMain != null)
                 {
-                    this._picMain.Paint -= handler;
-                    this._picMain.MouseWheel -= handler2;
-                    this._picMain.MouseMove -= handler3;
-                    this._picMain.MouseUp -= handler4;
-                    this._picMain.MouseDown -= handler5;
+                    this._picMain.Paint -= this.Draw;
+                    this._picMain.MouseWheel -= this.picMain_MouseWheel;
+                    this._picMain.MouseMove -= this.picMain_MouseMove;
+                    this._picMain.MouseUp -= this.picMainMouseUp;
+                    this._picMain.MouseDown -= this.picMain_MouseDown;
                 }
                 this._picMain = value;
                 if (this._picMain != null)
                 {
-                    this._picMain.Paint += handler;
-                    this._picMain.MouseWheel += handler2;
-                    this._picMain.MouseMove += handler3;
-                    this._picMain.MouseUp += handler4;
-                    this._picMain.MouseDown += handler5;
+                    this._picMain.Paint += this.Draw;
+                    this._picMain.MouseWheel += this.picMain_MouseWheel;
+                    this._picMain.MouseMove += this.picMain_MouseMove;
+                    this._picMain.MouseUp += this.picMainMouseUp;
+                    this._picMain.MouseDown += this.picMain_MouseDown;
                 }
             }
         }
         public PictureBox Picture
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.picMain;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.picMain = value;
@@ -110,12 +93,10 @@ namespace 閉塞トリマーG
 
         public Image Image
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mImage;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mImage = value;
@@ -124,12 +105,10 @@ namespace 閉塞トリマーG
 
         public float Zoom
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mZoom;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mZoom = value;
@@ -138,12 +117,10 @@ namespace 閉塞トリマーG
 
         public int TrimTop
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mTrimTop;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mTrimTop = value;
@@ -152,12 +129,10 @@ namespace 閉塞トリマーG
 
         public string strExtention
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mStrExtention;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mStrExtention = value;
@@ -166,12 +141,10 @@ namespace 閉塞トリマーG
 
         public int Trimleft
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mTrimLeft;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mTrimLeft = value;
@@ -180,12 +153,10 @@ namespace 閉塞トリマーG
 
         public float TrimWidth
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mTrimWidth;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mTrimWidth = value;
@@ -194,12 +165,10 @@ namespace 閉塞トリマーG
 
         public float TrimHeigth
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mTrimHeight;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mTrimHeight = value;
@@ -208,12 +177,10 @@ namespace 閉塞トリマーG
 
         public float SaveWidth
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mSaveWidth;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mSaveWidth = value;
@@ -222,34 +189,29 @@ namespace 閉塞トリマーG
 
         public float SaveHeigth
         {
-            [DebuggerNonUserCode]
             get
             {
                 return this.mSaveHeight;
             }
-            [DebuggerNonUserCode]
             set
             {
                 this.mSaveHeight = value;
             }
         }
 
-        // Constructors
-        [DebuggerNonUserCode]
         public trimming()
         {
             this.fnt = new Font("MS ゴシック", 10f);
-            this.crntDir = (string)My.MyProject.Computer.FileSystem.CurrentDirectory;
+            this.crntDir = My.MyProject.Computer.FileSystem.CurrentDirectory;
             this.Zoom = 1f;
         }
         
-        // Methods
         public void ScrlAnchor()
         {
             if (!My.MyProject.Forms.fmMain.chPicAnc.Checked)
             {
-                this.trimStX = Convert.ToInt32(decimal.Subtract(My.MyProject.Forms.fmTrim.numUDSLeft.Value, scrlX));
-                this.trimStY = Convert.ToInt32(decimal.Subtract(My.MyProject.Forms.fmTrim.numUDSTop.Value, scrlY));
+                this.trimStX = Convert.ToInt32(My.MyProject.Forms.fmTrim.numUDSLeft.Value - scrlX);
+                this.trimStY = Convert.ToInt32(My.MyProject.Forms.fmTrim.numUDSTop.Value - scrlY);
             }
         }
 
@@ -308,8 +270,8 @@ namespace 閉塞トリマーG
 
             if ((e.Button == MouseButtons.Left))
             {
-                bffX = checked((e.X + scrlX));
-                bffY = checked((e.Y + scrlY));
+                bffX = e.X + scrlX;
+                bffY = e.Y + scrlY;
                 bffWX = (e.X + scrlWX);
                 bffWY = (e.Y + scrlWY);
             }
@@ -376,8 +338,8 @@ namespace 閉塞トリマーG
             {
                 if ((e.Button == MouseButtons.Left))
                 {
-                    scrlX = checked((bffX - e.X));
-                    scrlY = checked((bffY - e.Y));
+                    scrlX = bffX - e.X;
+                    scrlY = bffY - e.Y;
                     scrlWX = (bffWX - e.X);
                     scrlWY = (bffWY - e.Y);
 
@@ -484,11 +446,11 @@ namespace 閉塞トリマーG
 
         public void ZoomDown()
         {
-            this.Zoom = Convert.ToSingle(this.Zoom + - 0.12);
+            this.Zoom = Convert.ToSingle(this.Zoom - 0.12);
 
             if ((Zoom <= 0))
             {
-                Zoom = Convert.ToSingle(this.Zoom - -0.12);
+                Zoom = Convert.ToSingle(this.Zoom + 0.12);
             }
 
             this.ReSetScrl();
