@@ -2,7 +2,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace 閉塞トリマーG
@@ -45,12 +44,12 @@ namespace 閉塞トリマーG
 		{
 			int tate = 0;
 			lbTPic.Text = "件数：" + Conversions.ToString(this.listTile.Items.Count) + "件";
-			if (this.listTile.Items.Count % this.numTYoko.Value == (decimal)0) {
+			if (this.listTile.Items.Count % this.numTYoko.Value == 0) {
 				lbTTate.Text = "縦の数：" + Conversions.ToString(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value));
 				tate = Convert.ToInt32(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value));
 			} else {
-				lbTTate.Text = "縦の数：" + Conversions.ToString(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value) + (decimal)1);
-				tate = Convert.ToInt32(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value) + (decimal)1);
+				lbTTate.Text = "縦の数：" + Conversions.ToString(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value) + 1);
+				tate = Convert.ToInt32(Conversion.Int(this.listTile.Items.Count / this.numTYoko.Value) + 1);
 			}
 
 			if (chkTSizeChange.Checked) {
@@ -68,17 +67,17 @@ namespace 閉塞トリマーG
 			if (ReferenceEquals(sender, btnTAddAll)) {
 				//すべて登録
 				foreach (object a in My.MyProject.Forms.fmFile.listFile.Items) {
-					this.listTile.Items.Add(RuntimeHelpers.GetObjectValue(a));
+					this.listTile.Items.Add(a);
 				}
 				foreach (object b in My.MyProject.Forms.fmFile.listFileSub.Items) {
-					this.listTileSub.Items.Add(RuntimeHelpers.GetObjectValue(b));
+					this.listTileSub.Items.Add(b);
 				}
 			} else if (ReferenceEquals(sender, this.btnTAddSel)) {
 				//選択を追加
 				if (My.MyProject.Forms.fmFile.listFile.SelectedIndex < 0)
 					return;
-				this.listTile.Items.Add(RuntimeHelpers.GetObjectValue(My.MyProject.Forms.fmFile.listFile.SelectedItem));
-				this.listTileSub.Items.Add(RuntimeHelpers.GetObjectValue(My.MyProject.Forms.fmFile.listFileSub.Items[My.MyProject.Forms.fmFile.listFile.SelectedIndex]));
+				this.listTile.Items.Add(My.MyProject.Forms.fmFile.listFile.SelectedItem);
+				this.listTileSub.Items.Add(My.MyProject.Forms.fmFile.listFileSub.Items[My.MyProject.Forms.fmFile.listFile.SelectedIndex]);
 			} else if (ReferenceEquals(sender, btnTCls)) {
 				//クリア
 				this.listTile.Items.Clear();
@@ -100,22 +99,22 @@ namespace 閉塞トリマーG
 				if (this.listTile.SelectedIndex <= 0)
 					return;
 				int index = this.listTile.SelectedIndex;
-				this.listTileSub.Items.Insert(checked(index - 1), RuntimeHelpers.GetObjectValue(this.listTileSub.Items[index]));
-				this.listTile.Items.Insert(checked(index - 1), RuntimeHelpers.GetObjectValue(this.listTile.SelectedItem));
-				this.listTile.Items.RemoveAt(checked(index + 1));
-				this.listTileSub.Items.RemoveAt(checked(index + 1));
-				this.listTile.SelectedIndex = checked(index - 1);
+				this.listTileSub.Items.Insert(index - 1, this.listTileSub.Items[index]);
+				this.listTile.Items.Insert(index - 1, this.listTile.SelectedItem);
+				this.listTile.Items.RemoveAt(index + 1);
+				this.listTileSub.Items.RemoveAt(index + 1);
+				this.listTile.SelectedIndex = index - 1;
 
 			} else if (ReferenceEquals(sender, btnTMoveD)) {
 				//下に動かす
-				if (this.listTile.SelectedIndex < 0 | this.listTile.SelectedIndex > checked(this.listTile.Items.Count - 2))
+				if (this.listTile.SelectedIndex < 0 | this.listTile.SelectedIndex > this.listTile.Items.Count - 2)
 					return;
 				int index = this.listTile.SelectedIndex;
-				this.listTileSub.Items.Insert(checked(index + 2), RuntimeHelpers.GetObjectValue(this.listTileSub.Items[index]));
-				this.listTile.Items.Insert(checked(index + 2), RuntimeHelpers.GetObjectValue(this.listTile.SelectedItem));
+				this.listTileSub.Items.Insert(index + 2, this.listTileSub.Items[index]);
+				this.listTile.Items.Insert(index + 2, this.listTile.SelectedItem);
 				this.listTile.Items.RemoveAt(index);
 				this.listTileSub.Items.RemoveAt(index);
-				this.listTile.SelectedIndex = checked(index + 1);
+				this.listTile.SelectedIndex = index + 1;
 			}
 			DrawInfo();
 		}
@@ -153,25 +152,19 @@ namespace 閉塞トリマーG
 			string strTime = "";
 			var now = System.DateTime.Now;
 			TimeSpan d = now.TimeOfDay;
-			object nA;
-			object nB;
-			nA = d.ToString();
-			nB = RuntimeHelpers.GetObjectValue(nA);
-
-			nB = Conversions.ToString(nB);
-			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), "/", "");
-			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), ":", "");
-			nB = Strings.Replace((string)RuntimeHelpers.GetObjectValue(nB), ".", "");
+			strTime = d.ToString();
+			strTime = Strings.Replace(strTime, "/", "");
+			strTime = Strings.Replace(strTime, ":", "");
+			strTime = Strings.Replace(strTime, ".", "");
 
 			try {
 				if (this.listTile.Items.Count == 0)
 					return;
-				System.IO.Directory.CreateDirectory(op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB);
-				strTime = op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB;
+				System.IO.Directory.CreateDirectory(op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + strTime);
 
 
 				bmpOutput bmp;
-				string sPath = op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + nB;
+				string sPath = op.SavePath + System.IO.Path.DirectorySeparatorChar + "Newbmp" + strTime;
 
 				bmp = new bmpOutput();
 				if (chkTSizeChange.Checked) {
@@ -181,10 +174,7 @@ namespace 閉塞トリマーG
 				}
 				MessageBox.Show("連結完了しました！");
 			} catch (Exception ex) {
-				ProjectData.SetProjectError(ex);
-				Exception err = ex;
-				MessageBox.Show(err.ToString());
-				ProjectData.ClearProjectError();
+				MessageBox.Show(ex.ToString());
 			}
 		}
 
@@ -194,7 +184,7 @@ namespace 閉塞トリマーG
 			float iHiritu = Convert.ToSingle(this.numTPicSizeX.Value / this.numTPicSizeY.Value);
 			if (chkTHiritu.Checked) {
 				if (ReferenceEquals(sender, this.NumTReSizeX)) {
-					this.numTReSizeY.Value = (decimal)((float)(Convert.ToSingle(this.NumTReSizeX.Value) / iHiritu));
+					this.numTReSizeY.Value = (decimal)(Convert.ToSingle(this.NumTReSizeX.Value) / iHiritu);
 				} else if (ReferenceEquals(sender, this.numTReSizeY)) {
 					this.NumTReSizeX.Value = (decimal)(Convert.ToSingle(this.numTReSizeY.Value) * iHiritu);
 				}
