@@ -79,7 +79,7 @@ namespace 閉塞トリマーG
         private void btnColor_Click(object sender, EventArgs e)
         {
             var ColorDialog1 = new ColorDialog();
-            ColorDialog1.Color = (Color)(NewLateBinding.LateGet(sender, null, "BackColor", new object[] { }, null, null, null) ?? (object)default(Color));
+            ColorDialog1.Color = ((Control)sender).BackColor;
             ColorDialog1.AllowFullOpen = true;
             ColorDialog1.SolidColorOnly = false;
             ColorDialog1.CustomColors = new int[] {
@@ -102,20 +102,20 @@ namespace 閉塞トリマーG
             };
             if (ColorDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                NewLateBinding.LateSet(sender, null, "BackColor", new object[] { ColorDialog1.Color }, null, null);
-                if ((object)sender == (object)My.MyProject.Forms.fmMain.btnBKColoer | (object)sender == (object)Button1)
+                ((Control)sender).BackColor = ColorDialog1.Color;
+                if (sender == My.MyProject.Forms.fmMain.btnBKColoer | sender == Button1)
                 {
                     My.MyProject.Forms.fmMain.picMain.BackColor = ColorDialog1.Color;
                     My.MyProject.Forms.fmMain.btnBKColoer.BackColor = ColorDialog1.Color;
                     Button1.BackColor = ColorDialog1.Color;
                 }
-                if ((object)sender == (object)My.MyProject.Forms.fmMain.btnColor | (object)sender == (object)Button2)
+                if (sender == My.MyProject.Forms.fmMain.btnColor | sender == Button2)
                 {
                     My.MyProject.Forms.fmMain.btnColor.BackColor = ColorDialog1.Color;
                     Button2.BackColor = ColorDialog1.Color;
                     My.MyProject.Forms.fmMain.btnColor.BackColor = ColorDialog1.Color;
                 }
-                if ((object)sender == (object)btnPColor)
+                if (sender == btnPColor)
                 {
                     btnPColor.BackColor = ColorDialog1.Color;
                 }
@@ -125,14 +125,14 @@ namespace 閉塞トリマーG
 
         private void btnMsfld_Click(object sender, EventArgs e)
         {
-            if ((object)sender == (object)btnMsfld)
+            if (sender == btnMsfld)
             {
                 OpenFolder OF = new OpenFolder();
                 OF.SetSaveFolder();
                 My.MyProject.Forms.fmMain.SavePath = OF.SavePath;
                 txtCSavePath.Text = My.MyProject.Forms.fmMain.SavePath;
             }
-            else if ((object)sender == (object)btnMlfld)
+            else if (sender == btnMlfld)
             {
                 if (Directory.Exists(My.MyProject.Forms.fmMain.OpenPath))
                 {

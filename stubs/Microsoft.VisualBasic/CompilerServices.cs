@@ -2,7 +2,6 @@
 // which Debian's Mono lacks: only the members that 閉塞トリマーG calls.
 using System;
 using System.Globalization;
-using System.Reflection;
 
 namespace Microsoft.VisualBasic.CompilerServices
 {
@@ -51,27 +50,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			}
 			return Left.Equals(Right);
 		}
-	}
-
-	public sealed class NewLateBinding
-	{
-		public static object LateGet(object Instance, Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, Type[] TypeArguments, bool[] CopyBack)
-		{
-			return (Type ?? Instance.GetType()).InvokeMember(MemberName, BindingFlags.GetProperty | BindingFlags.GetField | BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, Instance, Arguments);
-		}
-
-		public static void LateSet(object Instance, Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, Type[] TypeArguments)
-		{
-			(Type ?? Instance.GetType()).InvokeMember(MemberName, BindingFlags.SetProperty | BindingFlags.SetField | BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null, Instance, Arguments);
-		}
-	}
-
-	public sealed class ProjectData
-	{
-		[ThreadStatic] private static Exception m_Err;
-
-		public static void SetProjectError(Exception ex) { m_Err = ex; }
-		public static void ClearProjectError() { m_Err = null; }
 	}
 
 	public sealed class ObjectFlowControl
