@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace 閉塞トリマーG
@@ -14,79 +13,54 @@ namespace 閉塞トリマーG
 	{
 		private IContainer components;
 
-		[AccessedThroughProperty("Panel3")]
 		private Panel _Panel3;
 
-		[AccessedThroughProperty("GroupBox2")]
 		private GroupBox _GroupBox2;
 
-		[AccessedThroughProperty("Label4")]
 		private Label _Label4;
 
-		[AccessedThroughProperty("numUDSLeft")]
 		private NumericUpDown _numUDSLeft;
 
-		[AccessedThroughProperty("numUDSTop")]
 		private NumericUpDown _numUDSTop;
 
-		[AccessedThroughProperty("Label5")]
 		private Label _Label5;
 
-		[AccessedThroughProperty("numUDW")]
 		private NumericUpDown _numUDW;
 
-		[AccessedThroughProperty("numUDH")]
 		private NumericUpDown _numUDH;
 
-		[AccessedThroughProperty("Label2")]
 		private Label _Label2;
 
-		[AccessedThroughProperty("Label1")]
 		private Label _Label1;
 
-		[AccessedThroughProperty("chTrimFlag")]
 		private CheckBox _chTrimFlag;
 
-		[AccessedThroughProperty("GroupBox1")]
 		private GroupBox _GroupBox1;
 
-		[AccessedThroughProperty("Label7")]
 		private Label _Label7;
 
-		[AccessedThroughProperty("Label3")]
 		private Label _Label3;
 
-		[AccessedThroughProperty("RadioButton2")]
 		private RadioButton _RadioButton2;
 
-		[AccessedThroughProperty("RadioButton1")]
 		private RadioButton _RadioButton1;
 
-		[AccessedThroughProperty("chSaveHiritu")]
 		private CheckBox _chSaveHiritu;
 
-		[AccessedThroughProperty("txtSaveHeight")]
 		private TextBox _txtSaveHeight;
 
-		[AccessedThroughProperty("txtSaveWidth")]
 		private TextBox _txtSaveWidth;
 
-		[AccessedThroughProperty("Label6")]
 		private Label _Label6;
 
-		[AccessedThroughProperty("chSaveFlag")]
 		private CheckBox _chSaveFlag;
 
-		[AccessedThroughProperty("lbImageSize1")]
 		private Label _lbImageSize1;
 
-		[AccessedThroughProperty("chSaveBairitu")]
 		private CheckBox _chSaveBairitu;
 
-		[AccessedThroughProperty("numSaveBairitu")]
 		private NumericUpDown _numSaveBairitu;
 
-		[AccessedThroughProperty("Label8")]
 		private Label _Label8;
 
 		[DebuggerNonUserCode()]
@@ -479,13 +453,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Panel Panel3
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Panel3;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Panel3 = value;
@@ -494,13 +465,10 @@ namespace 閉塞トリマーG
 
 		internal virtual GroupBox GroupBox2
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._GroupBox2;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._GroupBox2 = value;
@@ -509,13 +477,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label4
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label4;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label4 = value;
@@ -524,13 +489,10 @@ namespace 閉塞トリマーG
 
 		internal virtual NumericUpDown numUDSLeft
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._numUDSLeft;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.numUDS2_ValueChanged;
@@ -548,13 +510,10 @@ namespace 閉塞トリマーG
 
 		internal virtual NumericUpDown numUDSTop
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._numUDSTop;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.numUDS2_ValueChanged;
@@ -572,13 +531,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label5
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label5;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label5 = value;
@@ -587,13 +543,10 @@ namespace 閉塞トリマーG
 
 		internal virtual NumericUpDown numUDW
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._numUDW;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.numUDS2_ValueChanged;
@@ -611,13 +564,10 @@ namespace 閉塞トリマーG
 
 		internal virtual NumericUpDown numUDH
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._numUDH;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.numUDS2_ValueChanged;
@@ -635,13 +585,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label2
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label2;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label2 = value;
@@ -650,13 +597,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label1
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label1;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label1 = value;
@@ -665,13 +609,10 @@ namespace 閉塞トリマーG
 
 		internal virtual CheckBox chTrimFlag
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._chTrimFlag;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.chSaveFlag_CheckedChanged;
@@ -689,13 +630,10 @@ namespace 閉塞トリマーG
 
 		internal virtual GroupBox GroupBox1
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._GroupBox1;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._GroupBox1 = value;
@@ -704,13 +642,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label7
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label7;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label7 = value;
@@ -719,13 +654,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label3
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label3;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label3 = value;
@@ -734,13 +666,10 @@ namespace 閉塞トリマーG
 
 		internal virtual RadioButton RadioButton2
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._RadioButton2;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.chSaveFlag_CheckedChanged;
@@ -758,13 +687,10 @@ namespace 閉塞トリマーG
 
 		internal virtual RadioButton RadioButton1
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._RadioButton1;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.chSaveFlag_CheckedChanged;
@@ -782,13 +708,10 @@ namespace 閉塞トリマーG
 
 		internal virtual CheckBox chSaveHiritu
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._chSaveHiritu;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.chSaveFlag_CheckedChanged;
@@ -806,13 +729,10 @@ namespace 閉塞トリマーG
 
 		internal virtual TextBox txtSaveHeight
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._txtSaveHeight;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				MouseEventHandler handler = this.txtSaveHeight_MouseDown;
@@ -830,13 +750,10 @@ namespace 閉塞トリマーG
 
 		internal virtual TextBox txtSaveWidth
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._txtSaveWidth;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				MouseEventHandler handler = this.txtSaveHeight_MouseDown;
@@ -854,13 +771,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label6
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label6;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label6 = value;
@@ -869,13 +783,10 @@ namespace 閉塞トリマーG
 
 		internal virtual CheckBox chSaveFlag
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._chSaveFlag;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.chSaveFlag_CheckedChanged;
@@ -893,13 +804,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label lbImageSize1
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._lbImageSize1;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._lbImageSize1 = value;
@@ -908,13 +816,10 @@ namespace 閉塞トリマーG
 
 		internal virtual CheckBox chSaveBairitu
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._chSaveBairitu;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				EventHandler handler = this.chSaveFlag_CheckedChanged;
@@ -932,13 +837,10 @@ namespace 閉塞トリマーG
 
 		internal virtual NumericUpDown numSaveBairitu
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._numSaveBairitu;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				KeyEventHandler handler = this.chSaveFlag_CheckedChanged;
@@ -959,13 +861,10 @@ namespace 閉塞トリマーG
 
 		internal virtual Label Label8
 		{
-			[DebuggerNonUserCode()]
 			get
 			{
 				return this._Label8;
 			}
-			[MethodImpl(MethodImplOptions.Synchronized)]
-			[DebuggerNonUserCode()]
 			set
 			{
 				this._Label8 = value;
