@@ -135,7 +135,7 @@ namespace 閉塞トリマーG
 			dlg.RootFolder = Environment.SpecialFolder.Desktop;
 
 
-			if (Directory.Exists(this.SavePath + "\\"))
+			if (Directory.Exists(this.SavePath + Path.DirectorySeparatorChar))
 			{
 				dlg.SelectedPath = this.SavePath;
 				if (this.SavePath == "")
