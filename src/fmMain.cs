@@ -1488,7 +1488,7 @@ namespace 閉塞トリマーG
 		{
             this.SizeChanged +=new EventHandler(fmMain_SizeChanged);
             FormClosing += new FormClosingEventHandler(fmMain_FormClosing);
-            Load += new EventHandler(Form1_Load);
+            Load += new EventHandler(fmMain_Load);
 
 			//起動フォルダの取得
 			crntDir = My.MyProject.Computer.FileSystem.CurrentDirectory;
@@ -1514,7 +1514,7 @@ namespace 閉塞トリマーG
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void fmMain_Load(object sender, System.EventArgs e)
 		{
 			picMain.Dock = DockStyle.Fill;
 			spcLeft.Dock = DockStyle.Fill;

@@ -13,7 +13,7 @@ namespace 閉塞トリマーG
 		[DebuggerNonUserCode()]
 		public fmPrint()
 		{
-			this.FormClosing += new FormClosingEventHandler(this.Form2_FormClosing);
+			this.FormClosing += new FormClosingEventHandler(this.fmPrint_FormClosing);
 			this.VisibleChanged += new EventHandler(this.numInY_ValueChanged);
 			InitializeComponent();
 		}
@@ -788,7 +788,7 @@ namespace 閉塞トリマーG
 			}
 		}
 
-		private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+		private void fmPrint_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			this.Visible = false;
 			e.Cancel = true;

@@ -13,7 +13,7 @@ namespace 閉塞トリマーG
 
         public fmSet() : base()
         {
-            FormClosing += Form2_FormClosing;
+            FormClosing += fmSet_FormClosing;
 
             crntDir = My.MyProject.Computer.FileSystem.CurrentDirectory;
             // この呼び出しは、Windows フォーム デザイナで必要です。
@@ -152,7 +152,7 @@ namespace 閉塞トリマーG
         /// <summary>
         /// フォームを閉じずに非表示にする
         /// </summary>
-        private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+        private void fmSet_FormClosing(object sender, FormClosingEventArgs e)
         {
             Visible = false;
             e.Cancel = true;

@@ -67,7 +67,7 @@ namespace 閉塞トリマーG
 		public fmTrim()
 			: base()
 		{
-			this.FormClosing += Form2_FormClosing;
+			this.FormClosing += fmTrim_FormClosing;
 			InitializeComponent();
 		}
 

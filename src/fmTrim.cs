@@ -156,7 +156,7 @@ namespace 閉塞トリマーG
 			}
 		}
 
-		private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+		private void fmTrim_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			//'非表示のとき、cancelをFalseにすると「fmmain」止まってしまう事に注意
 
